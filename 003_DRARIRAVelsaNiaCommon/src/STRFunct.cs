@@ -11,7 +11,7 @@ namespace DRARIRA.VelsaNia.Common
 
         public static string _AppPath()
         {
-            return Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+            return Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         }
 
         public static int _ConvertToINT(string strValue)
