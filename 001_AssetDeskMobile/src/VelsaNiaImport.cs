@@ -1155,7 +1155,7 @@ namespace AssetDesk_Mobile
                     if (oSWProductCatalogMobileInsertCommandClass.ExecuteInsertCommand())
                     {
                         BasicSelectDataAdapter oAdapter = new BasicSelectDataAdapter();
-                        DatasetView.MAX_IDDataSet oMAXDataSet = new DatasetView.MAX_IDDataSet();
+                        DRARIRA.VelsaNia.Business.DatasetView.MAX_IDDataSet oMAXDataSet = new DRARIRA.VelsaNia.Business.DatasetView.MAX_IDDataSet();
                         REPORT_Filter oREPORT_Filter = new REPORT_Filter();
 
                         // The new row's ID is taken as the maximum ID in the table. This relies on

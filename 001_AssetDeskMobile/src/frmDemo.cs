@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using ADLicense      = DRARIRA.VelsaNia.Business.LICENSE;
 using DRARIRA.VelsaNia.Controls.Common;
 
 

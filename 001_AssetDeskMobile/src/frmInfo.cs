@@ -72,7 +72,7 @@ namespace AssetDesk_Mobile
                 }
 
             }
-            DRARIRA.VelsaNia.Common.ControlFunct.SetKeyBoardEvents(pnlFill);
+            ControlFunct.SetKeyBoardEvents(pnlFill);
         }
 
         private void frmInfo_Load(object sender, EventArgs e)

@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using DRARIRA.VelsaNia.Business;
 using DRARIRA.VelsaNia.Controls.Common;
-using DRARIRA.VelsaNia.Controls.Common.Entity;
 using DRARIRA.VelsaNia.Business.Dataset;
 using DRARIRA.VelsaNia.Business.DatasetView;
 using DRARIRA.VelsaNia.Common;

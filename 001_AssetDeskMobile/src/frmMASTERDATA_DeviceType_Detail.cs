@@ -7,7 +7,6 @@ using DRARIRA.VelsaNia.Business;
 using DRARIRA.VelsaNia.Business.Dataset;
 using DRARIRA.VelsaNia.Controls.Common;
 using DRARIRA.VelsaNia.Controls.Common.Forms;
-using DRARIRA.VelsaNia.Controls.Common.Utils;
 
 namespace AssetDesk_Mobile
 {

@@ -8,7 +8,6 @@ using DRARIRA.VelsaNia.Business.Dataset;
 using DRARIRA.VelsaNia.Controls.Common;
 using DRARIRA.VelsaNia.Controls.Common.Forms;
 using DRARIRA.VelsaNia.Update;
-using Settings = DRARIRA.VelsaNia.Update.Settings;
 using DRARIRA.VelsaNia.Common;
 using System.Data.SqlServerCe;
 

@@ -1,7 +1,6 @@
 namespace AssetDesk_Mobile
 {
     using DRARIRA.VelsaNia.Controls.Common;
-    using DRARIRA.VelsaNia.Controls.Common.Base;
     using DRARIRA.VelsaNia.Controls.Common.Forms;
     using DRARIRA.VelsaNia.Business;
     using DRARIRA.VelsaNia.Business.DatasetView;

@@ -4,7 +4,6 @@ using System.Data;
 using DRARIRA.VelsaNia.Common;
 using DRARIRA.VelsaNia.Controls.Common.Forms;
 using DRARIRA.VelsaNia.Business;
-using DRARIRA.VelsaNia.Business.DatasetView.MasterDataDataSetTableAdapters;
 using DRARIRA.VelsaNia.Business.DatasetView;
 using System.ComponentModel;
 using System.Drawing;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using AssetDesk_Mobile.Localizing;
 using DRARIRA.VelsaNia.Common;
 using LocationFilter        = DRARIRA.VelsaNia.Business.Dataset.LocationDataset.LocationRow;
 using LocationMobileFilter  = DRARIRA.VelsaNia.Business.Dataset.LocationMobileDataset.LocationMobileRow;

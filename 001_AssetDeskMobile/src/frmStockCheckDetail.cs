@@ -9,7 +9,6 @@ using DRARIRA.VelsaNia.Controls.Common.Forms;
 using DRARIRA.VelsaNia.Business;
 using DRARIRA.VelsaNia.Business.DatasetView;
 using DRARIRA.VelsaNia.Business.Dataset;
-using DRARIRA.VelsaNia.Business.Common;
 
 namespace AssetDesk_Mobile
 {

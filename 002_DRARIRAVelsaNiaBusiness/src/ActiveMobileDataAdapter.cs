@@ -57,10 +57,9 @@ namespace DRARIRA.VelsaNia.Business
 			// --------------------------------------------------------------------------------------------------------
 			_adapter.UpdateCommand = new SqlCeCommand();
 			_adapter.UpdateCommand.Connection = ADDataBase.DBConnection;
-			// The statement uses @ActiveMobileID, but only @Signature and @EmployeeID are added
-			// below. Any new column in the SET or WHERE needs its own parameter with a matching
-			// SourceColumn.
-			_adapter.UpdateCommand.CommandText = "UPDATE ActiveMobile SET Signature = @Signature, EmployeeID = @EmployeeID WHERE (ActiveMobileID = @ActiveMobileID)";
+			// The table holds a single row, so like the delete below the statement has no WHERE.
+			// Any new column in the SET needs its own parameter with a matching SourceColumn.
+			_adapter.UpdateCommand.CommandText = "UPDATE ActiveMobile SET Signature = @Signature, EmployeeID = @EmployeeID";
 			_adapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
 
 

@@ -137,15 +137,15 @@ namespace DRARIRA.VelsaNia.Business
                                 // flags map to Bit, and every other key is sent as NVarChar.
                                 switch ((string)oFilterEntry[0])
                                 {
-                                    case "@CategoryNo":
-                                    case "@DeviceDataMobileID":
-                                    case "@TypeOfInvSearch":
-                                    case "@RoomMobileID":
+                                    case "CategoryNo":
+                                    case "DeviceDataMobileID":
+                                    case "TypeOfInvSearch":
+                                    case "RoomMobileID":
                                         oParameter = new SqlCeParameter("@" + (string)oFilterEntry[0], SqlDbType.Int);
                                         break;
 
-                                    case "@IsNew":
-                                    case "@IsCounted":
+                                    case "IsNew":
+                                    case "IsCounted":
                                         oParameter = new SqlCeParameter("@" + (string)oFilterEntry[0], SqlDbType.Bit);
                                         break;
 

@@ -322,41 +322,41 @@ namespace DRARIRA.VelsaNia.Business
                         ", DepartmentID" +
                         ", EmployeeID" +
                         ") VALUES (" +
-                        STRFunct._CreateSQLFieldValueByValue(this.f_iDeviceID.ToString(), true) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDomainName) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strHostname) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_iPhysMem.ToString(), true) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strUserName) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strOS) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strSerialNo) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strSerialNoChassis) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDescr) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strModel) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strManufacturer) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strPROM) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strIPAddress) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDNS1) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDNS2) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strWINS1) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strWINS2) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDefGateway) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strMonitor) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(STRFunct._GetCorrectDate(this.f_dtScanTime)) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strHeight) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strWidth) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDepth) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(STRFunct._GetCorrectDate(this.f_dtImportDate)) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strGateway) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strSubnetMask) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strNotice) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDeviceType) +
+                        STRFunct._CreateSQLFieldValueByValue(this.f_iDeviceID.ToString(), true, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDomainName, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strHostname, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_iPhysMem.ToString(), true, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strUserName, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strOS, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strSerialNo, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strSerialNoChassis, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDescr, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strModel, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strManufacturer, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strPROM, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strIPAddress, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDNS1, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDNS2, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strWINS1, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strWINS2, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDefGateway, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strMonitor, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(STRFunct._GetCorrectDate(this.f_dtScanTime), false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strHeight, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strWidth, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDepth, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(STRFunct._GetCorrectDate(this.f_dtImportDate), false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strGateway, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strSubnetMask, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strNotice, false, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(this.f_strDeviceType, false, false) +
                         " , " + STRFunct._CreateSQLFieldValueByValue(Convert.ToInt32(this.f_bIsMoved).ToString(), true, false) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iLocationID.ToString(), true) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iBuildingID.ToString(), true) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iFloorID.ToString(), true) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iRoomID.ToString(), true) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iDepartmentID.ToString(), true) +
-                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iEmployeeID.ToString(), true) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iLocationID.ToString(), true, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iBuildingID.ToString(), true, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iFloorID.ToString(), true, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iRoomID.ToString(), true, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iDepartmentID.ToString(), true, false) +
+                        " , " + STRFunct._CreateSQLFieldValueByValue(f_iEmployeeID.ToString(), true, false) +
                     ")";
 
                     // The key is read back only after a successful insert, so a failed insert

@@ -173,25 +173,25 @@ namespace DRARIRA.VelsaNia.Business
                 // _CreateSQLFieldValueByValue. The column list and the value list must keep the
                 // same order and the same count of 19.
                 strSQL = "INSERT INTO DeviceMobile (DeviceTypeMobileID, LocationMobileID, BuildingMobileID, FloorMobileID, RoomMobileID, DepartmentMobileID, EmployeeMobileID, DeviceID, DomainName, Hostname, SerialNo, SerialNoChassis, MACAddress, Model, IsNew, IsMoved, IsCounted, InventoryNo, Notice) " +
-                         "VALUES (" + f_iDeviceTypeMobileID.ToString()._CreateSQLFieldValueByValue(true) + " , " +
-                         f_iLocationMobileID.ToString()._CreateSQLFieldValueByValue(true) + " , " +
-                         f_iBuildingMobileID.ToString()._CreateSQLFieldValueByValue(true) + " , " +
-                         f_iFloorMobileID.ToString()._CreateSQLFieldValueByValue(true) + " , " +
-                         f_iRoomMobileID.ToString()._CreateSQLFieldValueByValue(true) + " , " +
-                         f_iDepartmentMobileID.ToString()._CreateSQLFieldValueByValue(true) + " , " +
-                         f_iEmployeeMobileID.ToString()._CreateSQLFieldValueByValue(true) + " , " +
-                         f_iDeviceID.ToString()._CreateSQLFieldValueByValue(true) + " , " +
-                         f_strDomainName._CreateSQLFieldValueByValue() + " , " +
-                         f_strHostname._CreateSQLFieldValueByValue() + " , " +
-                         f_strSerialNo._CreateSQLFieldValueByValue() + " , " +
-                         f_strSerialNoChassis._CreateSQLFieldValueByValue() + " , " +
-                         f_strMACAddress._CreateSQLFieldValueByValue() + " , " +
-                         f_strModel._CreateSQLFieldValueByValue() + " , " +
-                         Convert.ToInt32(f_bIsNew).ToString()._CreateSQLFieldValueByValue(true, false, false) + " , " +
-                         Convert.ToInt32(f_bIsMoved).ToString()._CreateSQLFieldValueByValue(true, false, false) + " , " +
-                         Convert.ToInt32(f_bIsCounted).ToString()._CreateSQLFieldValueByValue(true, false, false) + " , " +
-                         f_strInventoryNo._CreateSQLFieldValueByValue() + " , " +
-                         f_strNotice._CreateSQLFieldValueByValue() + ")";
+                         "VALUES (" + STRFunct._CreateSQLFieldValueByValue(f_iDeviceTypeMobileID.ToString(), true, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_iLocationMobileID.ToString(), true, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_iBuildingMobileID.ToString(), true, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_iFloorMobileID.ToString(), true, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_iRoomMobileID.ToString(), true, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_iDepartmentMobileID.ToString(), true, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_iEmployeeMobileID.ToString(), true, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_iDeviceID.ToString(), true, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_strDomainName, false, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_strHostname, false, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_strSerialNo, false, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_strSerialNoChassis, false, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_strMACAddress, false, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_strModel, false, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(Convert.ToInt32(f_bIsNew).ToString(), true, false, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(Convert.ToInt32(f_bIsMoved).ToString(), true, false, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(Convert.ToInt32(f_bIsCounted).ToString(), true, false, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_strInventoryNo, false, false) + " , " +
+                         STRFunct._CreateSQLFieldValueByValue(f_strNotice, false, false) + ")";
                 if (ADDataBase._CmdExecuteNonQuery(strSQL))
                 {
                     bResult = true;

@@ -29,8 +29,8 @@ namespace DRARIRA.VelsaNia.Business
 
         /// <summary>
         /// Builds a new adapter whose select command is the unfiltered base query. Search calls
-        /// this before appending a WHERE clause, so each filter starts from "SELECT DomainName FROM
-        /// DomainsMobile".
+        /// this before appending a WHERE clause, so each filter starts from "SELECT DomainsMobileID,
+        /// DomainName FROM DomainsMobile".
         /// </summary>
         private void InitAdapter()
         {
@@ -39,7 +39,7 @@ namespace DRARIRA.VelsaNia.Business
             // SelectCommand
             SqlCeCommand _sqlSelectCommand = new SqlCeCommand();
             _sqlSelectCommand = ADDataBase.DBConnection.CreateCommand();
-            _sqlSelectCommand.CommandText = "SELECT DomainName FROM DomainsMobile";
+            _sqlSelectCommand.CommandText = "SELECT DomainsMobileID, DomainName FROM DomainsMobile";
 
             this._adapter.SelectCommand = _sqlSelectCommand;
 
@@ -50,6 +50,8 @@ namespace DRARIRA.VelsaNia.Business
             this._adapter.UpdateCommand.CommandType = CommandType.Text;
             SqlCeParameter param1u = new SqlCeParameter("@DomainName", SqlDbType.NVarChar);
             param1u.SourceColumn = "DomainName"; param1u.Value = null; this._adapter.UpdateCommand.Parameters.Add(param1u);
+            SqlCeParameter param2u = new SqlCeParameter("@DomainsMobileID", SqlDbType.Int);
+            param2u.SourceColumn = "DomainsMobileID"; param2u.Value = null; this._adapter.UpdateCommand.Parameters.Add(param2u);
 
             // InsertCommand
             _sqlSelectCommand = ADDataBase.DBConnection.CreateCommand();
@@ -187,8 +189,8 @@ namespace DRARIRA.VelsaNia.Business
                     }
                 }
 
-                // The conditions are appended to the base query, for example "SELECT DomainName
-                // FROM DomainsMobile WHERE DomainName = @DomainName".
+                // The conditions are appended to the base query, for example "SELECT DomainsMobileID,
+                // DomainName FROM DomainsMobile WHERE DomainName = @DomainName".
                 _adapter.SelectCommand.CommandText = _adapter.SelectCommand.CommandText + strCommand;
             }
 

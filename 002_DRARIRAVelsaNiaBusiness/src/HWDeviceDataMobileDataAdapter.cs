@@ -50,10 +50,9 @@ namespace DRARIRA.VelsaNia.Business
 			#region UPDATE
 			_adapter.UpdateCommand = new SqlCeCommand();
 			_adapter.UpdateCommand.Connection = ADDataBase.DBConnection;
-			// The WHERE clause keys on HWDeviceDataMobileID, yet no parameter of that name is
-			// added below, while a HWChassisMobileID parameter is; the SQL text and the parameter
-			// list must be kept in step by hand.
-			_adapter.UpdateCommand.CommandText = "UPDATE HWDeviceDataMobile SET DeviceDataMobileID = @DeviceDataMobileID, CPUCount = @CPUCount, CPUName = @CPUName, BaseboardProduct = @BaseboardProduct, RAMSlots = @RAMSlots, RAMUsed = @RAMUsed, RAM = @RAM, HardDiscCount = @HardDiscCount, HardDiscCapacity = @HardDiscCapacity, HardDiscUsed = @HardDiscUsed, CDCount = @CDCount, NetworkcardModel = @NetworkcardModel, GraphiccardModel = @GraphiccardModel, SoundcardModel = @SoundcardModel, BiosName = @BiosName, SMBIOSVersion = @SMBIOSVersion WHERE (HWDeviceDataMobileID = @HWDeviceDataMobileID)";
+			// The WHERE clause keys on HWChassisMobileID, the parameter added last below; the SQL
+			// text and the parameter list must be kept in step by hand.
+			_adapter.UpdateCommand.CommandText = "UPDATE HWDeviceDataMobile SET DeviceDataMobileID = @DeviceDataMobileID, CPUCount = @CPUCount, CPUName = @CPUName, BaseboardProduct = @BaseboardProduct, RAMSlots = @RAMSlots, RAMUsed = @RAMUsed, RAM = @RAM, HardDiscCount = @HardDiscCount, HardDiscCapacity = @HardDiscCapacity, HardDiscUsed = @HardDiscUsed, CDCount = @CDCount, NetworkcardModel = @NetworkcardModel, GraphiccardModel = @GraphiccardModel, SoundcardModel = @SoundcardModel, BiosName = @BiosName, SMBIOSVersion = @SMBIOSVersion WHERE (HWChassisMobileID = @HWChassisMobileID)";
 			_adapter.UpdateCommand.CommandType = CommandType.Text;
 			SqlCeParameter param;
 			param = new SqlCeParameter("@DeviceDataMobileID",SqlDbType.Int);
@@ -267,7 +266,7 @@ namespace DRARIRA.VelsaNia.Business
 				// MAX of the key equals the inserted row's key only while inserts on this
 				// connection are not interleaved with others; a concurrent insert would hand this
 				// row the wrong key.
-				SqlCeCommand cmd = new SqlCeCommand("SELECT MAX(HWDeviceDataMobileID) FROM HWDeviceDataMobile",e.Command.Connection);
+				SqlCeCommand cmd = new SqlCeCommand("SELECT MAX(HWChassisMobileID) FROM HWDeviceDataMobile",e.Command.Connection);
 				try
 				{
 					execresult = Convert.ToInt32(cmd.ExecuteScalar());
@@ -279,7 +278,7 @@ namespace DRARIRA.VelsaNia.Business
 					LOGFILE._LogToFile("HWDeviceDataMobileAdapter", "_adapter_RowUpdated", "INSERT ERROR: " + ex.ToString());
 					return;
 				}
-				e.Row["HWDeviceDataMobileID"] = execresult;
+				e.Row["HWChassisMobileID"] = execresult;
 			}
 		}
 

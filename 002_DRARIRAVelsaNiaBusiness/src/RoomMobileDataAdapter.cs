@@ -7,7 +7,6 @@ using System.Data.Common;
 using DRARIRA.VelsaNia.Business.Dataset;
 using DRARIRA.VelsaNia.Update;
 using DRARIRA.VelsaNia.Common;
-using ADDataBase;
 
 
 

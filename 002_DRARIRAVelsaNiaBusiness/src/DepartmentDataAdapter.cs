@@ -1,0 +1,101 @@
+using System;
+using System.Data;
+using System.Data.SqlServerCe;
+
+using DRARIRA.VelsaNia.Business.Dataset;
+
+namespace DRARIRA.VelsaNia.Business
+{
+	/// DataAdapter for Table Department
+	[Serializable()]
+	public class DepartmentDataAdapter
+	{
+		/// <summary>
+		/// Built lazily by Adapter and rebuilt by every Search that has a filter.
+		/// </summary>
+		private SqlCeDataAdapter _adapter = null;
+
+		/// Constructor
+		public DepartmentDataAdapter()
+		{
+		}
+
+		/// <summary>
+		/// Builds the select command. Search appends its WHERE clause to this text.
+		/// </summary>
+		private void InitAdapter()
+		{
+			_adapter = new SqlCeDataAdapter();
+
+			SqlCeCommand oSelect = ADDataBase.DBConnection.CreateCommand();
+			oSelect.CommandText = "SELECT DepartmentID, DepartmentName FROM Department";
+			_adapter.SelectCommand = oSelect;
+		}
+
+		/// Returns the DataAdapter
+		public SqlCeDataAdapter Adapter
+		{
+			get
+			{
+				if(_adapter == null)
+				{
+					InitAdapter();
+				}
+				return _adapter;
+			}
+		}
+
+		/// Loads a Dataset of type DepartmentDataset
+		/// Number of rows loaded
+		public int Search(DepartmentDataset ds, DepartmentFilter sf)
+		{
+			ds.Clear();
+
+			// A null filter loads the whole table.
+			if(sf != null && sf.m_oTable != null)
+			{
+				InitAdapter();
+
+				SqlCeParameter oParm = null;
+				string sWhere = "";
+
+				foreach(object[] sfCrit in sf.m_oTable)
+				{
+					// A criterion whose name or value is null is skipped.
+					if(sfCrit[0] != null && sfCrit[1] != null)
+					{
+						if(sWhere != "")
+						{
+							sWhere = sWhere + " AND ";
+						}
+						else
+						{
+							sWhere = sWhere + " WHERE ";
+						}
+
+						switch ((string)sfCrit[0])
+						{
+							case "DepartmentName":
+								oParm = new SqlCeParameter("@DepartmentName", SqlDbType.NVarChar);
+								oParm.SourceColumn = "DepartmentName";
+								oParm.Value = sfCrit[1];
+								_adapter.SelectCommand.Parameters.Add(oParm);
+								if(sf.UseExactSearch == true)
+								{
+									sWhere = sWhere + "DepartmentName = @DepartmentName";
+								}
+								else
+								{
+									sWhere = sWhere + "DepartmentName LIKE '%' + @DepartmentName + '%'";
+								}
+								break;
+						}
+					}
+				}
+				_adapter.SelectCommand.CommandText = _adapter.SelectCommand.CommandText + sWhere;
+			}
+
+			return Adapter.Fill(ds.Tables[0]);
+		}
+	}
+}

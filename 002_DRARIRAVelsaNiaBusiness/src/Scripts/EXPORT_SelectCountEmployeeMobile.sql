@@ -1,0 +1,3 @@
+SELECT COUNT(*) AS Anzahl
+FROM EmployeeMobile
+WHERE COALESCE(IsSystemEntry, 0) = 0

@@ -1,0 +1,3 @@
+SELECT COUNT(*) AS Anzahl
+FROM RoomMobile
+WHERE COALESCE(RoomName, '') <> 'Inv-Temp'

@@ -1,0 +1,2 @@
+SELECT MAX(SWProductCatalogMobileID) AS MAX_ID
+FROM SWProductCatalogMobile

@@ -1,0 +1,3 @@
+SELECT RoomMobileID
+FROM RoomMobile
+WHERE StatusID = 1

@@ -1,0 +1,24 @@
+DELETE FROM SWProductMobile
+GO
+DELETE FROM SWProductCatalogMobile
+GO
+DELETE FROM HWDeviceDataMobile
+GO
+DELETE FROM HWSystemInfoMobile
+GO
+DELETE FROM CommercialDevDataMobile
+GO
+DELETE FROM DeviceDataMobile
+GO
+DELETE FROM Employee
+GO
+DELETE FROM Room
+GO
+DELETE FROM Floor
+GO
+DELETE FROM Building
+GO
+DELETE FROM Location
+GO
+DELETE FROM Department
+GO
