@@ -234,7 +234,7 @@ namespace DRARIRA.VelsaNia.Controls.Common
 
 		#region IEditControl Methods
 
-		public void EnableYou()
+		public virtual void EnableYou()
 		{
 			if (this.EnableByBaseForm)
 			{

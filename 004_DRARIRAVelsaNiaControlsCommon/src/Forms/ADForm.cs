@@ -259,7 +259,7 @@ namespace DRARIRA.VelsaNia.Controls.Common.Forms
             }
         }
 
-        private void btnBack_Click(object sender, EventArgs e)
+        protected void btnBack_Click(object sender, EventArgs e)
         {
             this.OnBack();
         }
