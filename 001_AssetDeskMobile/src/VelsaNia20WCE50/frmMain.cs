@@ -83,7 +83,6 @@ namespace VelsaNia20WCE50
             {
                 base.Close();
             }
-            ControlFunct.SetKeyBoardEvents(this.pnlFill);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -938,6 +937,8 @@ namespace VelsaNia20WCE50
                 // database file name comes from Settings.
                 Settings.readconfig();
                 Settings.writeconfig();
+                // The keyboard setting is known only now, so the menu's controls are hooked here.
+                ControlFunct.SetKeyBoardEvents(this.pnlFill);
                 if (!ADDataBase._OpenDB(Settings.DataBase.FileName, ref strErrorMsg))
                 {
                     MessageBox.Show(VelsaNia.MsgBoxDBConnectError + " " + strErrorMsg, Settings.VelsaNiaCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
