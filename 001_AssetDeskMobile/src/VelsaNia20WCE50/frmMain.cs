@@ -129,8 +129,8 @@ namespace VelsaNia20WCE50
                         }
                         result3 = MessageBox.Show(VelsaNia.MsgBoxExportData, Settings.VelsaNiaCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                         flag2 = true;
-                        // Declining the export here returns while the menu is hidden, so the
-                        // restore block at the end is never reached.
+                        // Declining the export here returns before the menu is hidden, so
+                        // nothing is changed or written.
                         if (result3 != DialogResult.Yes)
                         {
                             return;
