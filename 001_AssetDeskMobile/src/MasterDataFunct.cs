@@ -2117,9 +2117,9 @@ namespace AssetDesk_Mobile
                             // The box is cleared first, so a selected row without an ID leaves it
                             // empty instead of holding the old value.
                             txtDepartment.DoClear();
-                            if (!m_drDepartmentMobile.IsDepartmentIDNull())
+                            if (!m_drDepartmentMobile.IsDepartmentMobileIDNull())
                             {
-                                txtDepartment.Value_ID = m_drDepartmentMobile.DepartmentID;
+                                txtDepartment.Value_ID = m_drDepartmentMobile.DepartmentMobileID;
                                 txtDepartment.Value_Text = m_drDepartmentMobile.DepartmentName;
                             }
                         }

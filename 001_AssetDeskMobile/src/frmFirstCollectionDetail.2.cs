@@ -190,7 +190,7 @@ namespace AssetDesk_Mobile
             this.txtInventoryNo.ValidationLabel = null;
             this.txtInventoryNo.KeyUp += new KeyEventHandler(this.txtInventoryNo_KeyUp);
             this.cbDomainName.BindingRow = "m_drDeviceMobile";
-            this.cbDomainName.BindToProperty = DRARIRAComboBox.PropertyNameEnum.Value;
+            this.cbDomainName.BindToProperty = DRARIRAComboBox.PropertyNameEnum.Text;
             this.cbDomainName.DataMember = "DomainName";
             this.cbDomainName.DisableByBaseForm = true;
             this.cbDomainName.DropDownStyle = ComboBoxStyle.DropDown;

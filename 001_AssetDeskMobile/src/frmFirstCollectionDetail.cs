@@ -511,7 +511,7 @@ namespace AssetDesk_Mobile
             {
 				// The domain is set explicitly here as well as through binding, so a new row shows
 				// its carried-over or empty domain.
-				this.cbDomainName.SelectedValue = m_drDeviceMobile.DomainName;
+				this.cbDomainName.Text = m_drDeviceMobile.DomainName;
 
                 if (m_drDeviceMobile.IsDeviceTypeMobileIDNull() == false)
                 {
@@ -530,6 +530,7 @@ namespace AssetDesk_Mobile
                         // The group comes from the device type, so the domain and MAC fields match
                         // the loaded device.
                         SetObjectType(dsDeviceType.DeviceTypeMobile[0].DeviceGroupMobileID);
+                        m_iDeviceGroupMobileID = dsDeviceType.DeviceTypeMobile[0].DeviceGroupMobileID;
                     }
                 }
                 else
@@ -539,6 +540,7 @@ namespace AssetDesk_Mobile
                     // Group 1 is assumed for the PC default, so the domain and MAC fields are
                     // shown.
                     SetObjectType(1);
+                    m_iDeviceGroupMobileID = 1;
                 }
 
                 // ValidationDisabled darf nicht gesetzt werden, wenn BindControl = new, da man erst Speichern dann ein neuen Gerät hinzufügen kann
@@ -1378,11 +1380,13 @@ namespace AssetDesk_Mobile
         {
             try
             {
-                // The new employee lands in txtEmployee only. The copy on the General tab is not
-                // refreshed here.
                 ControlFunct.SetMouseEventHour(this, true);
 
                 MasterDataFunct.MASTERDATA_New(TypeOfMasterDataSearch.SEARCHType_Employee, ref this.txtLocation, ref this.txtBuilding, ref this.txtFloor, ref this.txtRoom, ref this.txtDepartment, ref this.txtEmployee);
+                // As after a search, the copy on the General tab follows; its change event then
+                // locks the localisation for the new employee.
+                this.txtEmployee2.Value_Text = this.txtEmployee.Value_Text;
+                this.txtEmployee2.Value_ID = this.txtEmployee.Value_ID;
             }
             catch (Exception ee)
             {

@@ -247,7 +247,7 @@ namespace AssetDesk_Mobile
 
                         locationStorageSelectDataAdapter.Search(locationStorageDataset, locationStoragefilter);
                         // In inventory mode, one result is picked directly. With several results,
-                        // a row is picked only if it is the only one whose ShortName equals the
+                        // a row is picked only if it is the only one whose LocationName equals the
                         // text. Otherwise all rows are listed by LocationName.
                         if (locationStorageDataset.Location.Count == 1)
                         {
@@ -255,7 +255,7 @@ namespace AssetDesk_Mobile
                         }
                         else
                         {
-                            System.Data.DataRow[] newRow = locationStorageDataset.Location.Select("ShortName" + " = '" + txtSearchText.Text.Replace("'", "''") + "'");
+                            System.Data.DataRow[] newRow = locationStorageDataset.Location.Select("LocationName" + " = '" + txtSearchText.Text.Replace("'", "''") + "'");
                             if (newRow.Length == 1) // take first Inventory object
                             {
                                 m_drLocation = (LocationFilter)newRow[0];

@@ -505,7 +505,12 @@ namespace DRARIRA.VelsaNia.Controls.Common
 			if (this.m_oDataRow != null)
 			{
 				// Clearing first prevents a second binding on the same property, which would
-				// throw.
+				// throw. Under Mono a removed binding still writes into its old row, so it is set
+				// to write nothing first.
+				foreach (Binding oOldBinding in this.DataBindings)
+				{
+					oOldBinding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+				}
 				this.DataBindings.Clear();
 
 				switch (m_eBindToProperty)

@@ -459,7 +459,12 @@ namespace DRARIRA.VelsaNia.Controls.Common
 				catch { }
 
 				// Clearing first lets BindData run repeatedly without adding a second "Text"
-				// binding, which would throw.
+				// binding, which would throw. Under Mono a removed binding still writes the text
+				// into its old row, so it is set to write nothing first.
+				foreach (Binding oOldBinding in this.DataBindings)
+				{
+					oOldBinding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+				}
 				this.DataBindings.Clear();
 
 				try

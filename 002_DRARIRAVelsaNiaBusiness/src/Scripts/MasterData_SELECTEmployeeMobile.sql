@@ -7,10 +7,10 @@ SELECT e.EmployeeMobileID AS EmployeeID,
     r.RoomMobileID AS RoomID, r.RoomName
 FROM EmployeeMobile e
     LEFT OUTER JOIN DepartmentMobile p ON p.DepartmentMobileID = e.DepartmentMobileID
-    LEFT OUTER JOIN LocationMobile l ON l.LocationMobileID = e.LocationMobileID
-    LEFT OUTER JOIN BuildingMobile b ON b.BuildingMobileID = e.BuildingMobileID
-    LEFT OUTER JOIN FloorMobile f ON f.FloorMobileID = e.FloorMobileID
     LEFT OUTER JOIN RoomMobile r ON r.RoomMobileID = e.RoomMobileID
+    LEFT OUTER JOIN LocationMobile l ON l.LocationMobileID = COALESCE(e.LocationMobileID, r.LocationMobileID)
+    LEFT OUTER JOIN BuildingMobile b ON b.BuildingMobileID = COALESCE(e.BuildingMobileID, r.BuildingMobileID)
+    LEFT OUTER JOIN FloorMobile f ON f.FloorMobileID = COALESCE(e.FloorMobileID, r.FloorMobileID)
 WHERE COALESCE(e.IsSystemEntry, 0) = 0
     AND e.Name + ', ' + COALESCE(e.Prename, '') LIKE '%' + @EmployeeName + '%'
 ORDER BY e.Name, e.Prename
