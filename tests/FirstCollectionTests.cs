@@ -1,0 +1,116 @@
+using System;
+using System.Data.SqlServerCe;
+using System.Windows.Forms;
+using AssetDesk_Mobile;
+using DRARIRA.VelsaNia.Business;
+using DRARIRA.VelsaNia.Controls.Common;
+using Xunit;
+
+namespace AssetDeskMobile.Tests
+{
+    public class FirstCollectionTests
+    {
+        [Fact]
+        public void NextAndSaveStoreDevicesThatTheFirstCollectionListShows()
+        {
+            StartWithDeviceTypes();
+            frmFirstCollectionDetail oDetail = NewDetail();
+            Enter(oDetail, "txtHostName", "pc-new01");
+            Enter(oDetail, "txtSerialNo", "SN-1");
+            ProgramFolder.Call(oDetail, "btnNext_Click", null, EventArgs.Empty);
+            Enter(oDetail, "txtHostName", "pc-new02");
+
+            Assert.True((bool)ProgramFolder.Call(oDetail, "SaveDevice"));
+
+            // Group 1 (PC) upper-cases the host name; an empty inventory number becomes
+            // TEMPORAER; the first device keeps its values after Next.
+            Assert.Equal("PC-NEW01|SN-1|PC|TEMPORAER|1", Scalar("SELECT d.Hostname || '|' || d.SerialNo || '|' || t.TypeName || '|' || d.InventoryNo || '|' || d.IsNew"
+                + " FROM DeviceMobile d JOIN DeviceTypeMobile t ON t.DeviceTypeMobileID = d.DeviceTypeMobileID ORDER BY d.DeviceMobileID"));
+            frmFirstCollectionList oList = new frmFirstCollectionList();
+            ListView lvCollection = ProgramFolder.Field<ListView>(oList, "lvCollection");
+            Assert.Equal(2, lvCollection.Items.Count);
+            Assert.Equal("PC-NEW01|PC|SN-1", lvCollection.Items[0].Text + "|" + lvCollection.Items[0].SubItems[1].Text + "|" + lvCollection.Items[0].SubItems[2].Text);
+            Assert.Equal("PC-NEW02|PC|", lvCollection.Items[1].Text + "|" + lvCollection.Items[1].SubItems[1].Text + "|" + lvCollection.Items[1].SubItems[2].Text);
+            oList.Dispose();
+            oDetail.Dispose();
+        }
+
+        /// <summary>
+        /// The refusals (a duplicate group-1 host name, a sixth new device in the demo) show a
+        /// message box, so only the sides of these rules that save are run here.
+        /// </summary>
+        [Fact]
+        public void SaveRulesReachableWithoutADialog()
+        {
+            StartWithDeviceTypes();
+            // An imported device (IsNew 0) with the host name used below.
+            Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'DUP-01', 0)");
+
+            // Group 3 is exempt from the host name check and keeps the host name as typed.
+            frmFirstCollectionDetail oDetail = NewDetail();
+            DRARIRALookupTextBox txtObjectType = ProgramFolder.Field<DRARIRALookupTextBox>(oDetail, "txtObjectType");
+            txtObjectType.Text = "Switch";
+            ProgramFolder.Call(oDetail, "txtObjectType_KeyUp", txtObjectType, new KeyEventArgs(Keys.Return));
+            Enter(oDetail, "txtHostName", "dup-01");
+            Assert.True((bool)ProgramFolder.Call(oDetail, "SaveDevice"));
+            Assert.Equal("dup-01|3", Scalar("SELECT Hostname || '|' || DeviceTypeMobileID FROM DeviceMobile WHERE IsNew = 1"));
+            oDetail.Dispose();
+
+            // Demo: imported devices do not count, so with 4 new devices a fifth still fits.
+            Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N2', 1)");
+            Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N3', 1)");
+            Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N4', 1)");
+            Assert.Equal(5, ADLicense.MaxDevices);
+            oDetail = NewDetail();
+            Assert.True((bool)ProgramFolder.Call(oDetail, "CheckEnoughLicense"));
+            oDetail.Dispose();
+        }
+
+        /// <summary>
+        /// A new database with the device types PC (group 1) and Switch (group 3), the PC type
+        /// known to Settings as frmMain reads it.
+        /// </summary>
+        private static void StartWithDeviceTypes()
+        {
+            ProgramFolder.StartWithNewDataBase();
+            Execute("INSERT INTO DeviceTypeMobile (DeviceTypeMobileID, DeviceGroupMobileID, TypeName, IsNew) VALUES (1, 1, 'PC', 0)");
+            Execute("INSERT INTO DeviceTypeMobile (DeviceTypeMobileID, DeviceGroupMobileID, TypeName, IsNew) VALUES (3, 3, 'Switch', 0)");
+            Settings.DeviceTypeMobileIDPC = 1;
+        }
+
+        /// <summary>
+        /// The detail form as opened from the list; shown (not modal) so that its fields are
+        /// bound to the device row as on the device.
+        /// </summary>
+        private static frmFirstCollectionDetail NewDetail()
+        {
+            frmFirstCollectionDetail oDetail = new frmFirstCollectionDetail();
+            oDetail.Show();
+            return oDetail;
+        }
+
+        /// <summary>
+        /// Types a value and leaves the field, which hands the value to the bound row.
+        /// </summary>
+        private static void Enter(Form oForm, string strField, string strText)
+        {
+            DRARIRATextBox oBox = ProgramFolder.Field<DRARIRATextBox>(oForm, strField);
+            oBox.Text = strText;
+            ProgramFolder.Call(oBox, "OnValidating", new System.ComponentModel.CancelEventArgs());
+        }
+
+        private static void Execute(string strSQL)
+        {
+            SqlCeCommand oCmd = ADDataBase.DBConnection.CreateCommand();
+            oCmd.CommandText = strSQL;
+            oCmd.ExecuteNonQuery();
+        }
+
+        private static string Scalar(string strSQL)
+        {
+            SqlCeCommand oCmd = ADDataBase.DBConnection.CreateCommand();
+            oCmd.CommandText = strSQL;
+            return Convert.ToString(oCmd.ExecuteScalar());
+        }
+    }
+}
