@@ -74,7 +74,6 @@ namespace DRARIRA.VelsaNia.Controls.Common.Forms
             // 
             // ADFormDesign
             // 
-            this.ClientSize = new System.Drawing.Size(240, 320);
             // pnlFill first: docking runs from the last control back, so it fills what is left.
             this.Controls.Add(this.pnlFill);
             this.Controls.Add(this.pnlTop);
