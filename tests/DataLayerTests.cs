@@ -11,7 +11,7 @@ namespace AssetDeskMobile.Tests
     /// The data layer of 002 on a new database: _OpenDB, a typed adapter, a literal-SQL insert
     /// class.
     /// </summary>
-    public class DataLayerTests
+    public class DataLayerTests : ProgramTest
     {
         [Fact]
         public void OpenCreatesTheSchemaAtVersion111AndASecondOpenLeavesIt()

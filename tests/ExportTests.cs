@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AssetDeskMobile.Tests
 {
-    public class ExportTests
+    public class ExportTests : ProgramTest
     {
         /// <summary>
         /// A database as the first collection leaves it: one location, employee and device type

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace AssetDeskMobile.Tests
 {
-    public class FirstCollectionTests
+    public class FirstCollectionTests : ProgramTest
     {
         [Fact]
         public void NextAndSaveStoreDevicesThatTheFirstCollectionListShows()
@@ -35,19 +35,22 @@ namespace AssetDeskMobile.Tests
             oDetail.Dispose();
         }
 
-        /// <summary>
-        /// The refusals (a duplicate group-1 host name, a sixth new device in the demo) show a
-        /// message box, so only the sides of these rules that save are run here.
-        /// </summary>
         [Fact]
-        public void SaveRulesReachableWithoutADialog()
+        public void SaveRules()
         {
             StartWithDeviceTypes();
             // An imported device (IsNew 0) with the host name used below.
             Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'DUP-01', 0)");
 
-            // Group 3 is exempt from the host name check and keeps the host name as typed.
+            // A group-1 device with a host name that exists is refused.
             frmFirstCollectionDetail oDetail = NewDetail();
+            Enter(oDetail, "txtHostName", "dup-01");
+            Assert.False((bool)ProgramFolder.Call(oDetail, "SaveDevice"));
+            Assert.Contains("\"dup-01\" is already assigned", (string)Dialogs.Texts[0]);
+            oDetail.Dispose();
+
+            // Group 3 is exempt from the host name check and keeps the host name as typed.
+            oDetail = NewDetail();
             DRARIRALookupTextBox txtObjectType = ProgramFolder.Field<DRARIRALookupTextBox>(oDetail, "txtObjectType");
             txtObjectType.Text = "Switch";
             ProgramFolder.Call(oDetail, "txtObjectType_KeyUp", txtObjectType, new KeyEventArgs(Keys.Return));
@@ -56,13 +59,19 @@ namespace AssetDeskMobile.Tests
             Assert.Equal("dup-01|3", Scalar("SELECT Hostname || '|' || DeviceTypeMobileID FROM DeviceMobile WHERE IsNew = 1"));
             oDetail.Dispose();
 
-            // Demo: imported devices do not count, so with 4 new devices a fifth still fits.
+            // Demo: imported devices do not count, so with 4 new devices a fifth still fits,
+            // and a sixth is refused.
             Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N2', 1)");
             Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N3', 1)");
             Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N4', 1)");
             Assert.Equal(5, ADLicense.MaxDevices);
             oDetail = NewDetail();
             Assert.True((bool)ProgramFolder.Call(oDetail, "CheckEnoughLicense"));
+            Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N5', 1)");
+            Assert.False((bool)ProgramFolder.Call(oDetail, "CheckEnoughLicense"));
+            Assert.Contains("limited to 5 objects", (string)Dialogs.Texts[1]);
+            Assert.Equal(2, Dialogs.Texts.Count);
+            Dialogs.Texts.Clear();
             oDetail.Dispose();
         }
 

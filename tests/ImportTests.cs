@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AssetDeskMobile.Tests
 {
-    public class ImportTests
+    public class ImportTests : ProgramTest
     {
         private const string HEAD = "<?xml version=\"1.0\" encoding=\"utf-8\"?>";
 

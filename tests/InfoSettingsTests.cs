@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AssetDeskMobile.Tests
 {
-    public class InfoSettingsTests
+    public class InfoSettingsTests : ProgramTest
     {
         [Fact]
         public void InfoShowsTheVersionsAndTheDemoDaysLeft()

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AssetDeskMobile.Tests
 {
-    public class InventoryOverviewTests
+    public class InventoryOverviewTests : ProgramTest
     {
         private const string InvDBImportXml =
             "<XML Version=\"2.0\" CountAllDevices=\"2\" CurrencyCode=\"CHF\" ADManagerBuildNo=\"0\">" +

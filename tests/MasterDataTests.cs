@@ -8,7 +8,7 @@ using Xunit;
 
 namespace AssetDeskMobile.Tests
 {
-    public class MasterDataTests
+    public class MasterDataTests : ProgramTest
     {
         [Fact]
         public void NewDepartmentIsFoundByTheLookupsTextSearch()

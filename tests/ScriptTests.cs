@@ -14,7 +14,7 @@ namespace AssetDeskMobile.Tests
     /// The named scripts of 002 (through BasicSelectDataAdapter) and the delete scripts of 005,
     /// on a new database holding one room with its location, building and floor, and devices.
     /// </summary>
-    public class ScriptTests
+    public class ScriptTests : ProgramTest
     {
         private int m_iRoomMobileID;
         private int m_iDeviceDataMobileID;

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AssetDeskMobile.Tests
 {
-    public class StartTests
+    public class StartTests : ProgramTest
     {
         [Fact]
         public void StartOnNewDataBaseShowsTheMenuWithTheEmployeeList()

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AssetDeskMobile.Tests
 {
-    public class StockCheckTests
+    public class StockCheckTests : ProgramTest
     {
         /// <summary>
         /// The program's start on a new database with an Import.xml of two rooms in stock-check
