@@ -36,13 +36,26 @@ namespace AssetDeskMobile.Tests
         }
 
         /// <summary>
-        /// A name that exists where a create form checks is refused with a message box, so the
-        /// scope of each check is tested from the side that stores.
+        /// A name that exists where a create form checks is refused with its message; the same
+        /// name outside that scope is stored.
         /// </summary>
         [Fact]
-        public void CreateFormsTakeANameThatExistsOnlyOutsideTheirScope()
+        public void CreateFormsRefuseANameThatExistsInTheirScope()
         {
             StartWithMasterData();
+
+            frmMASTERDATA_Location_Detail oLocation = new frmMASTERDATA_Location_Detail();
+            ProgramFolder.Field<DRARIRATextBox>(oLocation, "txtLocationName").Text = "berlin";
+            ProgramFolder.Call(oLocation, "SaveNewLocation");
+            frmMASTERDATA_Department_Detail oDepartment = new frmMASTERDATA_Department_Detail();
+            ProgramFolder.Field<DRARIRATextBox>(oDepartment, "txtDepartmentName").Text = "IT";
+            ProgramFolder.Call(oDepartment, "SaveNewDepartment");
+            frmMASTERDATA_Building_Detail oWarehouse = new frmMASTERDATA_Building_Detail(2);
+            ProgramFolder.Field<DRARIRATextBox>(oWarehouse, "txtBuildingName").Text = "Warehouse";
+            ProgramFolder.Call(oWarehouse, "SaveNewBuilding");
+            Assert.Equal("2|3|2", Scalar("SELECT (SELECT COUNT(*) FROM LocationMobile) || '|' || (SELECT COUNT(*) FROM DepartmentMobile) || '|' || (SELECT COUNT(*) FROM BuildingMobile)"));
+            Assert.Equal(3, Dialogs.Texts.Count);
+            Dialogs.Texts.Clear();
 
             // Building: the name exists in another location only.
             frmMASTERDATA_Building_Detail oBuilding = new frmMASTERDATA_Building_Detail(1);

@@ -68,7 +68,7 @@ namespace AssetDeskMobile.Tests
 
                 Assert.False(bOK);
                 Assert.Equal(0, iVersion);
-                Assert.Equal(1, oUpdate.ErrorList.Count);
+                Assert.Single(oUpdate.ErrorList);
                 Assert.Equal(0L, Convert.ToInt64(oDataBase.Scalar("SELECT COUNT(*) FROM sqlite_master WHERE name = 'Note'")));
             }
         }
