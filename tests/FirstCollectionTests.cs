@@ -24,7 +24,7 @@ namespace AssetDeskMobile.Tests
 
             // Group 1 (PC) upper-cases the host name; an empty inventory number becomes
             // TEMPORAER; the first device keeps its values after Next.
-            Assert.Equal("PC-NEW01|SN-1|PC|TEMPORAER|1", Scalar("SELECT d.Hostname || '|' || d.SerialNo || '|' || t.TypeName || '|' || d.InventoryNo || '|' || d.IsNew"
+            Assert.Equal("PC-NEW01|SN-1|PC|TEMPORAER|1", ProgramFolder.Scalar("SELECT d.Hostname || '|' || d.SerialNo || '|' || t.TypeName || '|' || d.InventoryNo || '|' || d.IsNew"
                 + " FROM DeviceMobile d JOIN DeviceTypeMobile t ON t.DeviceTypeMobileID = d.DeviceTypeMobileID ORDER BY d.DeviceMobileID"));
             frmFirstCollectionList oList = new frmFirstCollectionList();
             ListView lvCollection = ProgramFolder.Field<ListView>(oList, "lvCollection");
@@ -40,7 +40,7 @@ namespace AssetDeskMobile.Tests
         {
             StartWithDeviceTypes();
             // An imported device (IsNew 0) with the host name used below.
-            Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'DUP-01', 0)");
+            ProgramFolder.Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'DUP-01', 0)");
 
             // A group-1 device with a host name that exists is refused.
             frmFirstCollectionDetail oDetail = NewDetail();
@@ -56,18 +56,18 @@ namespace AssetDeskMobile.Tests
             ProgramFolder.Call(oDetail, "txtObjectType_KeyUp", txtObjectType, new KeyEventArgs(Keys.Return));
             Enter(oDetail, "txtHostName", "dup-01");
             Assert.True((bool)ProgramFolder.Call(oDetail, "SaveDevice"));
-            Assert.Equal("dup-01|3", Scalar("SELECT Hostname || '|' || DeviceTypeMobileID FROM DeviceMobile WHERE IsNew = 1"));
+            Assert.Equal("dup-01|3", ProgramFolder.Scalar("SELECT Hostname || '|' || DeviceTypeMobileID FROM DeviceMobile WHERE IsNew = 1"));
             oDetail.Dispose();
 
             // Demo: imported devices do not count, so with 4 new devices a fifth still fits,
             // and a sixth is refused.
-            Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N2', 1)");
-            Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N3', 1)");
-            Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N4', 1)");
+            ProgramFolder.Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N2', 1)");
+            ProgramFolder.Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N3', 1)");
+            ProgramFolder.Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N4', 1)");
             Assert.Equal(5, ADLicense.MaxDevices);
             oDetail = NewDetail();
             Assert.True((bool)ProgramFolder.Call(oDetail, "CheckEnoughLicense"));
-            Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N5', 1)");
+            ProgramFolder.Execute("INSERT INTO DeviceMobile (DeviceTypeMobileID, Hostname, IsNew) VALUES (1, 'N5', 1)");
             Assert.False((bool)ProgramFolder.Call(oDetail, "CheckEnoughLicense"));
             Assert.Contains("limited to 5 objects", (string)Dialogs.Texts[1]);
             Assert.Equal(2, Dialogs.Texts.Count);
@@ -82,8 +82,8 @@ namespace AssetDeskMobile.Tests
         private static void StartWithDeviceTypes()
         {
             ProgramFolder.StartWithNewDataBase();
-            Execute("INSERT INTO DeviceTypeMobile (DeviceTypeMobileID, DeviceGroupMobileID, TypeName, IsNew) VALUES (1, 1, 'PC', 0)");
-            Execute("INSERT INTO DeviceTypeMobile (DeviceTypeMobileID, DeviceGroupMobileID, TypeName, IsNew) VALUES (3, 3, 'Switch', 0)");
+            ProgramFolder.Execute("INSERT INTO DeviceTypeMobile (DeviceTypeMobileID, DeviceGroupMobileID, TypeName, IsNew) VALUES (1, 1, 'PC', 0)");
+            ProgramFolder.Execute("INSERT INTO DeviceTypeMobile (DeviceTypeMobileID, DeviceGroupMobileID, TypeName, IsNew) VALUES (3, 3, 'Switch', 0)");
             Settings.DeviceTypeMobileIDPC = 1;
         }
 
@@ -108,18 +108,6 @@ namespace AssetDeskMobile.Tests
             ProgramFolder.Call(oBox, "OnValidating", new System.ComponentModel.CancelEventArgs());
         }
 
-        private static void Execute(string strSQL)
-        {
-            SqlCeCommand oCmd = ADDataBase.DBConnection.CreateCommand();
-            oCmd.CommandText = strSQL;
-            oCmd.ExecuteNonQuery();
-        }
 
-        private static string Scalar(string strSQL)
-        {
-            SqlCeCommand oCmd = ADDataBase.DBConnection.CreateCommand();
-            oCmd.CommandText = strSQL;
-            return Convert.ToString(oCmd.ExecuteScalar());
-        }
     }
 }

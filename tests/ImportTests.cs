@@ -31,16 +31,16 @@ namespace AssetDeskMobile.Tests
 
             NewImport().XMLImport(new string[] { strFile0, strFile1 }, false);
 
-            Assert.Equal("2", Scalar("SELECT COUNT(*) FROM RoomMobile"));
-            Assert.Equal("2", Scalar("SELECT LocationMobileID FROM LocationMobile WHERE LocationID = 101"));
-            Assert.Equal("2", Scalar("SELECT RoomMobileID FROM RoomMobile WHERE RoomID = 401 AND LocationMobileID = 2"));
-            Assert.Equal("2", Scalar("SELECT RoomMobileID FROM EmployeeMobile WHERE EmployeeID = 501"));
-            Assert.Equal("401|101|701|501|PC-0001", Scalar("SELECT r.RoomID || '|' || l.LocationID || '|' || t.DeviceTypeID || '|' || e.EmployeeID || '|' || d.Hostname"
+            Assert.Equal("2", ProgramFolder.Scalar("SELECT COUNT(*) FROM RoomMobile"));
+            Assert.Equal("2", ProgramFolder.Scalar("SELECT LocationMobileID FROM LocationMobile WHERE LocationID = 101"));
+            Assert.Equal("2", ProgramFolder.Scalar("SELECT RoomMobileID FROM RoomMobile WHERE RoomID = 401 AND LocationMobileID = 2"));
+            Assert.Equal("2", ProgramFolder.Scalar("SELECT RoomMobileID FROM EmployeeMobile WHERE EmployeeID = 501"));
+            Assert.Equal("401|101|701|501|PC-0001", ProgramFolder.Scalar("SELECT r.RoomID || '|' || l.LocationID || '|' || t.DeviceTypeID || '|' || e.EmployeeID || '|' || d.Hostname"
                 + " FROM DeviceMobile d JOIN RoomMobile r ON r.RoomMobileID = d.RoomMobileID JOIN LocationMobile l ON l.LocationMobileID = d.LocationMobileID"
                 + " JOIN DeviceTypeMobile t ON t.DeviceTypeMobileID = d.DeviceTypeMobileID JOIN EmployeeMobile e ON e.EmployeeMobileID = d.EmployeeMobileID"
                 + " WHERE d.DeviceID = 801"));
-            Assert.Equal("1|501", Scalar("SELECT Signature || '|' || EmployeeID FROM ActiveMobile"));
-            Assert.Equal("7", Scalar("SELECT ADManagerBuildNo FROM DBVersionMobile"));
+            Assert.Equal("1|501", ProgramFolder.Scalar("SELECT Signature || '|' || EmployeeID FROM ActiveMobile"));
+            Assert.Equal("7", ProgramFolder.Scalar("SELECT ADManagerBuildNo FROM DBVersionMobile"));
             Assert.False(File.Exists(strFile0));
             Assert.False(File.Exists(strFile1));
         }
@@ -67,17 +67,17 @@ namespace AssetDeskMobile.Tests
 
             NewImport().XMLImport(new string[] { strFile }, true);
 
-            Assert.Equal("Meier, Anna", Scalar("SELECT EmployeeName FROM Employee WHERE EmployeeID = 501"));
-            Assert.Equal("PC-0001|501|INV-0001|899|2021-03-01", Scalar("SELECT d.Hostname || '|' || d.EmployeeID || '|' || c.InventoryNo || '|' || c.PurchasePrice || '|' || substr(c.PurchaseDate, 1, 10)"
+            Assert.Equal("Meier, Anna", ProgramFolder.Scalar("SELECT EmployeeName FROM Employee WHERE EmployeeID = 501"));
+            Assert.Equal("PC-0001|501|INV-0001|899|2021-03-01", ProgramFolder.Scalar("SELECT d.Hostname || '|' || d.EmployeeID || '|' || c.InventoryNo || '|' || c.PurchasePrice || '|' || substr(c.PurchaseDate, 1, 10)"
                 + " FROM DeviceDataMobile d JOIN CommercialDevDataMobile c ON c.DeviceDataMobileID = d.DeviceDataMobileID WHERE d.DeviceID = 801"));
-            Assert.Equal("Dell Inc.|0MN1TX|8192", Scalar("SELECT s.SystemManufacturer || '|' || h.BaseboardProduct || '|' || h.RAM FROM DeviceDataMobile d"
+            Assert.Equal("Dell Inc.|0MN1TX|8192", ProgramFolder.Scalar("SELECT s.SystemManufacturer || '|' || h.BaseboardProduct || '|' || h.RAM FROM DeviceDataMobile d"
                 + " JOIN HWSystemInfoMobile s ON s.DeviceDataMobileID = d.DeviceDataMobileID JOIN HWDeviceDataMobile h ON h.DeviceDataMobileID = d.DeviceDataMobileID WHERE d.DeviceID = 801"));
             // CategoryNo 2 is left out; device 802 shares the catalog row of 9002.
-            Assert.Equal("2", Scalar("SELECT COUNT(*) FROM SWProductCatalogMobile"));
-            Assert.Equal("Office|K2", Scalar("SELECT p.ProdName || '|' || s.ProductKey FROM DeviceDataMobile d JOIN SWProductMobile s ON s.DeviceDataMobileID = d.DeviceDataMobileID"
+            Assert.Equal("2", ProgramFolder.Scalar("SELECT COUNT(*) FROM SWProductCatalogMobile"));
+            Assert.Equal("Office|K2", ProgramFolder.Scalar("SELECT p.ProdName || '|' || s.ProductKey FROM DeviceDataMobile d JOIN SWProductMobile s ON s.DeviceDataMobileID = d.DeviceDataMobileID"
                 + " JOIN SWProductCatalogMobile p ON p.SWProductCatalogMobileID = s.SWProductCatalogMobileID WHERE d.DeviceID = 802"));
-            Assert.Equal("3", Scalar("SELECT COUNT(*) FROM SWProductMobile"));
-            Assert.Equal("CHF", Scalar("SELECT CurrencyCode FROM DBVersionMobile"));
+            Assert.Equal("3", ProgramFolder.Scalar("SELECT COUNT(*) FROM SWProductMobile"));
+            Assert.Equal("CHF", ProgramFolder.Scalar("SELECT CurrencyCode FROM DBVersionMobile"));
             Assert.False(File.Exists(strFile));
         }
 
@@ -94,11 +94,5 @@ namespace AssetDeskMobile.Tests
             return oImport;
         }
 
-        private static string Scalar(string strSQL)
-        {
-            SqlCeCommand oCmd = ADDataBase.DBConnection.CreateCommand();
-            oCmd.CommandText = strSQL;
-            return Convert.ToString(oCmd.ExecuteScalar());
-        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlServerCe;
 using System.IO;
 using System.Reflection;
 using AssetDesk_Mobile;
@@ -50,6 +51,20 @@ namespace AssetDeskMobile.Tests
                     System.IO.File.Delete(File(strName));
                 }
             }
+        }
+
+        public static void Execute(string strSQL)
+        {
+            SqlCeCommand oCommand = ADDataBase.DBConnection.CreateCommand();
+            oCommand.CommandText = strSQL;
+            oCommand.ExecuteNonQuery();
+        }
+
+        public static string Scalar(string strSQL)
+        {
+            SqlCeCommand oCommand = ADDataBase.DBConnection.CreateCommand();
+            oCommand.CommandText = strSQL;
+            return Convert.ToString(oCommand.ExecuteScalar());
         }
 
         /// <summary>

@@ -47,12 +47,6 @@ namespace AssetDeskMobile.Tests
                 strRoomID + "\" HostName=\"H" + strInventoryNo + "\" DomainName=\"\" SerialNo=\"S" + strInventoryNo + "\" InventoryNo=\"" + strInventoryNo + "\" Notice=\"\" />\n";
         }
 
-        private static object Scalar(string strSQL)
-        {
-            SqlCeCommand oCommand = ADDataBase.DBConnection.CreateCommand();
-            oCommand.CommandText = strSQL;
-            return oCommand.ExecuteScalar();
-        }
 
         private static void Scan(frmStockCheckDetail oDetail, string strInventoryNo)
         {
@@ -96,7 +90,7 @@ namespace AssetDeskMobile.Tests
                         ProgramFolder.Call(oDetail, "btnNext_Click", null, EventArgs.Empty);
                     }
 
-                    Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT IsMoved FROM DeviceMobile WHERE InventoryNo = 'INV-3'")));
+                    Assert.Equal("True", ProgramFolder.Scalar("SELECT IsMoved FROM DeviceMobile WHERE InventoryNo = 'INV-3'"));
                     Assert.Equal("INV-2", DeviceList(drRoom.RoomMobileID, TypeOfStockcontrol.Missing));
                     Assert.Equal("INV-1 INV-3", DeviceList(drRoom.RoomMobileID, TypeOfStockcontrol.Counted));
                     Assert.Equal("", DeviceList(drRoom.RoomMobileID, TypeOfStockcontrol.Unexpected));
@@ -114,25 +108,25 @@ namespace AssetDeskMobile.Tests
             StartWithTwoRooms();
             try
             {
-                Scalar("UPDATE DeviceMobile SET IsCounted = 1");
-                int iRoom1 = Convert.ToInt32(Scalar("SELECT RoomMobileID FROM RoomMobile WHERE RoomName = 'R1'"));
+                ProgramFolder.Scalar("UPDATE DeviceMobile SET IsCounted = 1");
+                int iRoom1 = Convert.ToInt32(ProgramFolder.Scalar("SELECT RoomMobileID FROM RoomMobile WHERE RoomName = 'R1'"));
                 MobileStatus oMobileStatus = new MobileStatus();
                 oMobileStatus.m_iRoomMobileID = iRoom1;
 
                 oMobileStatus.m_oTypeOfFormDetailsClose = TypeOfFormDetailsClose.Ready;
                 oMobileStatus.SetMobileStatus();
-                Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT StatusID FROM RoomMobile WHERE RoomName = 'R1'")));
+                Assert.Equal(2L, Convert.ToInt64(ProgramFolder.Scalar("SELECT StatusID FROM RoomMobile WHERE RoomName = 'R1'")));
 
                 oMobileStatus.m_oTypeOfFormDetailsClose = TypeOfFormDetailsClose.Progress;
                 oMobileStatus.SetMobileStatus();
-                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT StatusID FROM RoomMobile WHERE RoomName = 'R1'")));
+                Assert.Equal(1L, Convert.ToInt64(ProgramFolder.Scalar("SELECT StatusID FROM RoomMobile WHERE RoomName = 'R1'")));
 
                 oMobileStatus.m_oTypeOfFormDetailsClose = TypeOfFormDetailsClose.Break;
                 oMobileStatus.SetMobileStatus();
                 // Status 0 is stored as NULL, which the room list shows as Open.
-                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COALESCE(StatusID, 0) FROM RoomMobile WHERE RoomName = 'R1'")));
-                Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM DeviceMobile WHERE IsCounted = 1 AND RoomMobileID = " + iRoom1)));
-                Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM DeviceMobile WHERE IsCounted = 1")));
+                Assert.Equal(0L, Convert.ToInt64(ProgramFolder.Scalar("SELECT COALESCE(StatusID, 0) FROM RoomMobile WHERE RoomName = 'R1'")));
+                Assert.Equal(0L, Convert.ToInt64(ProgramFolder.Scalar("SELECT COUNT(*) FROM DeviceMobile WHERE IsCounted = 1 AND RoomMobileID = " + iRoom1)));
+                Assert.Equal(1L, Convert.ToInt64(ProgramFolder.Scalar("SELECT COUNT(*) FROM DeviceMobile WHERE IsCounted = 1")));
             }
             finally
             {
