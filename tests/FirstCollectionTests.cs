@@ -17,14 +17,16 @@ namespace AssetDeskMobile.Tests
             frmFirstCollectionDetail oDetail = NewDetail();
             Enter(oDetail, "txtHostName", "pc-new01");
             Enter(oDetail, "txtSerialNo", "SN-1");
+            Enter(oDetail, "txtMACAddress", "00:AA:BB:CC:DD:01");
+            ProgramFolder.Field<DRARIRALookupTextBox>(oDetail, "txtRoom").Value_ID = 7;
             ProgramFolder.Call(oDetail, "btnNext_Click", null, EventArgs.Empty);
             Enter(oDetail, "txtHostName", "pc-new02");
 
             Assert.True((bool)ProgramFolder.Call(oDetail, "SaveDevice"));
 
             // Group 1 (PC) upper-cases the host name; an empty inventory number becomes
-            // TEMPORAER; the first device keeps its values after Next.
-            Assert.Equal("PC-NEW01|SN-1|PC|TEMPORAER|1", ProgramFolder.Scalar("SELECT d.Hostname || '|' || d.SerialNo || '|' || t.TypeName || '|' || d.InventoryNo || '|' || d.IsNew"
+            // TEMPORAER; the first device keeps its values, MAC and room after Next.
+            Assert.Equal("PC-NEW01|SN-1|00:AA:BB:CC:DD:01|7|PC|TEMPORAER|1", ProgramFolder.Scalar("SELECT d.Hostname || '|' || d.SerialNo || '|' || d.MACAddress || '|' || d.RoomMobileID || '|' || t.TypeName || '|' || d.InventoryNo || '|' || d.IsNew"
                 + " FROM DeviceMobile d JOIN DeviceTypeMobile t ON t.DeviceTypeMobileID = d.DeviceTypeMobileID ORDER BY d.DeviceMobileID"));
             frmFirstCollectionList oList = new frmFirstCollectionList();
             ListView lvCollection = ProgramFolder.Field<ListView>(oList, "lvCollection");

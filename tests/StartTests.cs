@@ -1,5 +1,10 @@
 using System;
+using System.Data;
+using System.Windows.Forms;
+using DRARIRA.VelsaNia.Business;
 using DRARIRA.VelsaNia.Controls.Common;
+using ScreenOrientation = Microsoft.WindowsCE.Forms.ScreenOrientation;
+using SystemSettings = Microsoft.WindowsCE.Forms.SystemSettings;
 using VelsaNia20WCE50;
 using Xunit;
 
@@ -31,6 +36,40 @@ namespace AssetDeskMobile.Tests
                 oMain.Dispose();
                 DRARIRA.VelsaNia.Business.ADDataBase._CloseDB();
             }
+        }
+
+        [Fact]
+        public void MenuIconTurnsTheScreenAndBack()
+        {
+            ProgramFolder.StartWithNewDataBase();
+            using (frmMain oMain = new frmMain())
+            {
+                PictureBox picBoxIcon = ProgramFolder.Field<PictureBox>(oMain, "picBoxIcon");
+                Assert.Equal(ScreenOrientation.Angle0, SystemSettings.ScreenOrientation);
+                ProgramFolder.Call(picBoxIcon, "OnClick", EventArgs.Empty);
+                Assert.Equal(ScreenOrientation.Angle90, SystemSettings.ScreenOrientation);
+                ProgramFolder.Call(picBoxIcon, "OnClick", EventArgs.Empty);
+                Assert.Equal(ScreenOrientation.Angle0, SystemSettings.ScreenOrientation);
+            }
+            ADDataBase._CloseDB();
+        }
+
+        [Fact]
+        public void CloseEndsTheMenuAndTheDataBaseConnection()
+        {
+            ProgramFolder.StartWithNewDataBase();
+            frmMain oMain = new frmMain();
+            // Load shows the demo dialog (answered by the watch), then the start opens the database.
+            oMain.Show();
+            Assert.Single(Dialogs.Texts);
+            Dialogs.Texts.Clear();
+            ProgramFolder.Call(oMain, "timerStart_Tick", null, EventArgs.Empty);
+            Assert.Equal(ConnectionState.Open, ADDataBase.DBConnection.State);
+
+            ProgramFolder.Field<DRARIRAButton>(oMain, "btnCloseBottom").PerformClick();
+
+            Assert.True(oMain.IsDisposed);
+            Assert.Equal(ConnectionState.Closed, ADDataBase.DBConnection.State);
         }
     }
 }

@@ -84,6 +84,8 @@ namespace DRARIRA.VelsaNia.Business.Dataset {
 
             private DataColumn columnSerialNoChassis;
 
+            private DataColumn columnMACAddress;
+
             private DataColumn columnModel;
 
             private DataColumn columnIsNew;
@@ -167,6 +169,11 @@ namespace DRARIRA.VelsaNia.Business.Dataset {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
+            public DataColumn MACAddressColumn {
+                get { return columnMACAddress; }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
             public DataColumn ModelColumn {
                 get { return columnModel; }
             }
@@ -237,6 +244,7 @@ namespace DRARIRA.VelsaNia.Business.Dataset {
                 columnHostname = base.Columns["Hostname"];
                 columnSerialNo = base.Columns["SerialNo"];
                 columnSerialNoChassis = base.Columns["SerialNoChassis"];
+                columnMACAddress = base.Columns["MACAddress"];
                 columnModel = base.Columns["Model"];
                 columnIsNew = base.Columns["IsNew"];
                 columnIsMoved = base.Columns["IsMoved"];
@@ -304,8 +312,12 @@ namespace DRARIRA.VelsaNia.Business.Dataset {
                 columnSerialNoChassis.MaxLength = 50;
                 columnSerialNoChassis.DefaultValue = string.Empty;
                 base.Columns.Add(columnSerialNoChassis);
-                base.Columns.Add(new DataColumn("MACAddress", typeof (string), null,
-                                                MappingType.Element));
+                columnMACAddress = new DataColumn("MACAddress", typeof (string), null,
+                                                  MappingType.Element);
+                columnMACAddress.AllowDBNull = true;
+                columnMACAddress.MaxLength = 30;
+                columnMACAddress.DefaultValue = string.Empty;
+                base.Columns.Add(columnMACAddress);
                 columnModel = new DataColumn("Model", typeof (string), null, MappingType.Element);
                 columnModel.AllowDBNull = true;
                 columnModel.MaxLength = 50;
@@ -671,6 +683,33 @@ namespace DRARIRA.VelsaNia.Business.Dataset {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSerialNoChassisNull() {
                 this[tableDeviceMobile.SerialNoChassisColumn] = System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public string MACAddress {
+                get {
+                    if ((IsMACAddressNull())) {
+                        return string.Empty;
+                    }
+                    return ((string) (this[tableDeviceMobile.MACAddressColumn]));
+                }
+                set {
+                    if ((value == string.Empty)) {
+                        SetMACAddressNull();
+                        return;
+                    }
+                    SetColumnValue(tableDeviceMobile.MACAddressColumn, value);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public bool IsMACAddressNull() {
+                return IsNull(tableDeviceMobile.MACAddressColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void SetMACAddressNull() {
+                this[tableDeviceMobile.MACAddressColumn] = System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
