@@ -12,11 +12,11 @@ namespace DRARIRA.VelsaNia.Controls.Common
 		private System.ComponentModel.Container m_oComponents = null;
 
 		/// <summary>
-		/// Selects which property is bound to the row column: SelectedValue or Text. Value is
-		/// handled like SelectedValue; None binds nothing.
+		/// Selects which property is bound to the row column: SelectedValue or Text. None binds
+		/// nothing.
 		/// </summary>
 		public enum PropertyNameEnum
-		{SelectedValue, Text, None, Value}
+		{SelectedValue, Text, None}
 
 		/// <summary>
 		/// Called with true on focus for editable DropDown-style boxes, and with false on focus
@@ -61,7 +61,7 @@ namespace DRARIRA.VelsaNia.Controls.Common
 			//Der Change-Status soll nur gesetzt werden, wenn der Anwender eine Änderung im Focus durchgeführt hat
 
 			if (this.ContentChanged != null && this.RelevantForChanges && this.Focused
-				&& (this.m_eBindToProperty == PropertyNameEnum.SelectedValue || this.m_eBindToProperty == PropertyNameEnum.Value))
+				&& this.m_eBindToProperty == PropertyNameEnum.SelectedValue)
 			{
 				try
 				{
@@ -237,7 +237,6 @@ namespace DRARIRA.VelsaNia.Controls.Common
 						switch (m_eBindToProperty)
 						{
 							case PropertyNameEnum.SelectedValue:
-							case PropertyNameEnum.Value:
 								{ oValue = this.SelectedValue; break; }
 							case PropertyNameEnum.Text:
 								{ oValue = this.Text; break; }
@@ -516,7 +515,6 @@ namespace DRARIRA.VelsaNia.Controls.Common
 				switch (m_eBindToProperty)
 				{
 					case PropertyNameEnum.SelectedValue:
-					case PropertyNameEnum.Value:
 						{
 							try
 							{
