@@ -1,5 +1,6 @@
-using System.IO;
 using System.Reflection;
+
+using DRARIRA.VelsaNia.Update;
 
 namespace DRARIRA.VelsaNia.Business
 {
@@ -14,18 +15,10 @@ namespace DRARIRA.VelsaNia.Business
         /// </summary>
         public static string GetResXSkriptFile(string strScriptFileName)
         {
-            string strScript = "";
-            Assembly oAssembly = Assembly.GetExecutingAssembly();
-
-            foreach (string strResourceName in oAssembly.GetManifestResourceNames())
+            string strScript = ModDBUpdateCommon.ReadResXSkriptFile(Assembly.GetExecutingAssembly(), strScriptFileName);
+            if (strScript == null)
             {
-                if (strResourceName.EndsWith("." + strScriptFileName))
-                {
-                    StreamReader oStreamReader = new StreamReader(oAssembly.GetManifestResourceStream(strResourceName));
-                    strScript = oStreamReader.ReadToEnd();
-                    oStreamReader.Close();
-                    break;
-                }
+                return "";
             }
             return strScript;
         }

@@ -20,9 +20,20 @@ namespace DRARIRA.VelsaNia.Update
         /// </summary>
         public bool ExecuteResXSkriptFile(string strScriptFileName)
         {
-            bool bSuccess = false;
-            Assembly oAssembly = Assembly.GetExecutingAssembly();
+            string strScript = ReadResXSkriptFile(Assembly.GetExecutingAssembly(), strScriptFileName);
+            if (strScript == null)
+            {
+                return false;
+            }
+            return this.ExecuteSQLScript(strScript);
+        }
 
+        /// <summary>
+        /// Returns the text of the script embedded in oAssembly whose resource name ends in
+        /// "." + strScriptFileName, or null when there is no such script.
+        /// </summary>
+        public static string ReadResXSkriptFile(Assembly oAssembly, string strScriptFileName)
+        {
             foreach (string strResourceName in oAssembly.GetManifestResourceNames())
             {
                 if (strResourceName.EndsWith("." + strScriptFileName))
@@ -32,12 +43,10 @@ namespace DRARIRA.VelsaNia.Update
                     StreamReader oStreamReader = new StreamReader(oAssembly.GetManifestResourceStream(strResourceName));
                     string strScript = oStreamReader.ReadToEnd();
                     oStreamReader.Close();
-
-                    bSuccess = this.ExecuteSQLScript(strScript);
-                    break;
+                    return strScript;
                 }
             }
-            return bSuccess;
+            return null;
         }
     }
 }
