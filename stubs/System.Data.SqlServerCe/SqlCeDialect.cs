@@ -66,7 +66,7 @@ namespace System.Data.SqlServerCe
                     }
                     i = iEnd + 1;
                 }
-                else if (c == '+' && (PreviousIsQuote(strSQL, i) || NextIsQuote(strSQL, i)))
+                else if (c == '+' && (QuoteBeside(strSQL, i, -1) || QuoteBeside(strSQL, i, 1)))
                 {
                     sbResult.Append("||");
                     i++;
@@ -80,24 +80,18 @@ namespace System.Data.SqlServerCe
             return sbResult.ToString();
         }
 
-        private static bool PreviousIsQuote(string strSQL, int iPos)
+        /// <summary>
+        /// Whether the first character other than white space from iPos in the direction iStep
+        /// (-1 back, 1 on) is a quote.
+        /// </summary>
+        private static bool QuoteBeside(string strSQL, int iPos, int iStep)
         {
-            int i = iPos - 1;
-            while (i >= 0 && char.IsWhiteSpace(strSQL[i]))
+            int i = iPos + iStep;
+            while (i >= 0 && i < strSQL.Length && char.IsWhiteSpace(strSQL[i]))
             {
-                i--;
+                i += iStep;
             }
-            return i >= 0 && strSQL[i] == '\'';
-        }
-
-        private static bool NextIsQuote(string strSQL, int iPos)
-        {
-            int i = iPos + 1;
-            while (i < strSQL.Length && char.IsWhiteSpace(strSQL[i]))
-            {
-                i++;
-            }
-            return i < strSQL.Length && strSQL[i] == '\'';
+            return i >= 0 && i < strSQL.Length && strSQL[i] == '\'';
         }
 
         private static string PadDate(string strLiteral)
