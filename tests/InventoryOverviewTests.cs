@@ -5,7 +5,6 @@ using AssetDesk_Mobile;
 using DRARIRA.VelsaNia.Business;
 using DRARIRA.VelsaNia.Business.Dataset;
 using DRARIRA.VelsaNia.Controls.Common;
-using VelsaNia20WCE50;
 using Xunit;
 
 namespace AssetDeskMobile.Tests
@@ -30,14 +29,7 @@ namespace AssetDeskMobile.Tests
         /// </summary>
         private static void StartWithInventoryData()
         {
-            ProgramFolder.StartWithNewDataBase();
-            ADDataBase._CloseDB();
-            ProgramFolder.DeleteFiles("VelsaNia20DB.sdf");
-            File.WriteAllText(ProgramFolder.File("InvDBImport.xml"), InvDBImportXml);
-
-            frmMain oMain = new frmMain();
-            ProgramFolder.Call(oMain, "timerStart_Tick", null, EventArgs.Empty);
-            oMain.Dispose();
+            ProgramFolder.StartWithImportFile("InvDBImport.xml", InvDBImportXml);
             Assert.False(File.Exists(ProgramFolder.File("InvDBImport.xml")));
         }
 

@@ -42,6 +42,22 @@ namespace AssetDeskMobile.Tests
             Assert.True(ADDataBase._OpenDB(Settings.DataBase.FileName, ref strErrorMsg), strErrorMsg);
         }
 
+        /// <summary>
+        /// The program's start on a new database with strFileName (Import.xml or InvDBImport.xml)
+        /// holding strXml: frmMain's start timer opens the database and imports the file.
+        /// </summary>
+        public static void StartWithImportFile(string strFileName, string strXml)
+        {
+            StartWithNewDataBase();
+            ADDataBase._CloseDB();
+            DeleteFiles("VelsaNia20DB.sdf");
+            System.IO.File.WriteAllText(File(strFileName), strXml);
+            using (VelsaNia20WCE50.frmMain oMain = new VelsaNia20WCE50.frmMain())
+            {
+                Call(oMain, "timerStart_Tick", null, EventArgs.Empty);
+            }
+        }
+
         public static void DeleteFiles(params string[] aNames)
         {
             foreach (string strName in aNames)

@@ -1,12 +1,10 @@
 using System;
 using System.Data.SqlServerCe;
-using System.IO;
 using System.Windows.Forms;
 using AssetDesk_Mobile;
 using DRARIRA.VelsaNia.Business;
 using DRARIRA.VelsaNia.Business.DatasetView;
 using DRARIRA.VelsaNia.Controls.Common;
-using VelsaNia20WCE50;
 using Xunit;
 
 namespace AssetDeskMobile.Tests
@@ -19,10 +17,7 @@ namespace AssetDeskMobile.Tests
         /// </summary>
         private static void StartWithTwoRooms()
         {
-            ProgramFolder.StartWithNewDataBase();
-            ADDataBase._CloseDB();
-            ProgramFolder.DeleteFiles("VelsaNia20DB.sdf");
-            File.WriteAllText(ProgramFolder.File("Import.xml"),
+            ProgramFolder.StartWithImportFile("Import.xml",
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" +
                 "<XML Version=\"2.0\" CountAllDevices=\"3\" Signature=\"1\" EmployeeID=\"0\" ADManagerBuildNo=\"0\">\n" +
                 "<LOCATIONS><LOCATION LocationID=\"101\" ShortName=\"Berlin\" /></LOCATIONS>\n" +
@@ -34,10 +29,6 @@ namespace AssetDeskMobile.Tests
                 "<DEVICES>\n" +
                 Device("801", "401", "INV-1") + Device("802", "401", "INV-2") + Device("803", "402", "INV-3") +
                 "</DEVICES></XML>");
-            using (frmMain oMain = new frmMain())
-            {
-                ProgramFolder.Call(oMain, "timerStart_Tick", null, EventArgs.Empty);
-            }
             Assert.True(Settings.IsStockCheck);
         }
 
