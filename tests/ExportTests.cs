@@ -125,9 +125,11 @@ namespace AssetDeskMobile.Tests
                 FillDataBase();
                 Settings.ADManagerBuildNo = 0;
                 Settings.InvEmployeeMobileID = 2;
+                File.WriteAllText(ProgramFolder.File("ExportRearrangedDevices.xml"), "<XML />");
 
                 VelsaNiaExport oExport = new VelsaNiaExport();
                 Assert.True(oExport.XMLExport(ProgramFolder.AppPath + "\\", "Export.xml"));
+                Assert.True(File.Exists(ProgramFolder.File("ExportRearrangedDevices.xml")));
 
                 XmlDocument oDoc = new XmlDocument();
                 oDoc.Load(ProgramFolder.File("Export.xml"));

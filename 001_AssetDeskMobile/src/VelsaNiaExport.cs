@@ -115,11 +115,13 @@ namespace AssetDesk_Mobile
                 string[] files = Directory.GetFiles(strExportDir);
                 for (int i = 0; i < files.Length; i++)
                 {
-                    // Deletes every file in the directory whose path contains the base name
-                    // without ".xml". For "export.xml" this removes export.xml and all numbered
-                    // parts such as export_0003.xml. Stale parts from an earlier, longer run
-                    // therefore cannot mix with the new set.
-                    if (files[i].IndexOf(strXMLExportFileName.Replace(".xml", "")) > -1)
+                    // Deletes every file in the directory named like the export, or like the base
+                    // name without ".xml" followed by "_" and ending in ".xml". For "export.xml"
+                    // this removes export.xml and all numbered parts such as export_0003.xml, but
+                    // no other file. Stale parts from an earlier, longer run therefore cannot mix
+                    // with the new set.
+                    string strFileName = Path.GetFileName(files[i]);
+                    if (strFileName == strXMLExportFileName || (strFileName.StartsWith(strXMLExportFileName.Replace(".xml", "") + "_") && strFileName.EndsWith(".xml")))
                     {
                         File.Delete(files[i]);
                     }
