@@ -539,11 +539,11 @@ namespace AssetDesk_Mobile
 							DRARIRA.VelsaNia.Business.DeviceMobileFilter filter = new DRARIRA.VelsaNia.Business.DeviceMobileFilter();
 							filter.RoomMobileID = iRoomMobileID;
 
-							lvItem.ImageIndex = (int)(TypeOfRoomStatus.Ready);
+							lvItem.ImageIndex = (int)(TypeOfRoomStatus.Open);
 							// Index 5 is the status column. Index 0 is the icon column, followed
 							// by room, short name, building and floor.
 							lvItem.SubItems[5].Text = VelsaNia.RoomStatusOpen;
-							drRoomList.StatusID = (int)(TypeOfRoomStatus.Ready);
+							drRoomList.StatusID = (int)(TypeOfRoomStatus.Open);
 						}
 						else
 						{
