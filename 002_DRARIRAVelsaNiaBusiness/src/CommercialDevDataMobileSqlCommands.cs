@@ -146,7 +146,7 @@ namespace DRARIRA.VelsaNia.Business
 		}
 
 		/// <summary>
-		/// Builds the adapter on first use only; Search replaces it whenever a filter is given.
+		/// Builds the adapter on first use only; every Search replaces it.
 		/// </summary>
 		public SqlCeDataAdapter Adapter {
 			get {
@@ -180,6 +180,8 @@ namespace DRARIRA.VelsaNia.Business
 					// Each filter entry is a pair: the column name at index 0 and the value at
 					// index 1. A pair is skipped when either part is null.
 					if (oRow[0] != null && oRow[1] != null) {
+						ok = false;
+						string sPrev = SQLClause;
 						if (SQLClause != "")
 							SQLClause += " AND ";
 						else
@@ -194,18 +196,13 @@ namespace DRARIRA.VelsaNia.Business
 							}
 
 						} else {
-							//Watch out for special characters like quote marks, we need to double them up
-							if (oValue.ToString().IndexOf("'") > 0) {
-								oValue = oValue.ToString().Replace("'", "''");
-							}
 							ok = true;
 						}
-						// The ok flag is never reset between entries, so once one entry sets it,
-						// later entries with an unset date still reach the switch.
+						// The ok flag is reset for each entry, so an entry with an unset date
+						// does not reach the switch.
 						if (ok) {
-							// Only the column names listed here add a parameter; an unknown name
-							// still adds " WHERE " or " AND " to the clause with no condition
-							// after it.
+							// Only the column names listed here add a parameter; for an unknown
+							// name the " WHERE " or " AND " added above is removed again below.
 							switch ((string)oRow[0]) {
 								case "CommercialDevDataMobileID":
 									param = new SqlCeParameter("@CommercialDevDataMobileID", SqlDbType.Int);
@@ -320,16 +317,20 @@ namespace DRARIRA.VelsaNia.Business
 									break;
 							}
 						}
+						if (SQLClause.EndsWith(" AND ") || SQLClause.EndsWith(" WHERE "))
+							SQLClause = sPrev;
 					}
 				}
 				// The WHERE clause is appended to the base SELECT text, so the adapter must be
 				// rebuilt first; without the InitAdapter call above, a second search would append
 				// to the previous clause.
 				_adapter.SelectCommand.CommandText = _adapter.SelectCommand.CommandText + SQLClause;
+			} else {
+				InitAdapter();
 			}
-            // Without a filter, or when the filter has no table, the adapter keeps its current
-            // SELECT text, which is the plain unfiltered query on first use. The return value is
-            // the number of rows added to the first table.
+            // Without a filter, or when the filter has no table, the adapter is rebuilt to the
+            // plain unfiltered query. The return value is the number of rows added to the first
+            // table.
             return this.Adapter.Fill(ds.Tables[0]);
 		}
 
