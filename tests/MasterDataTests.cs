@@ -31,6 +31,11 @@ namespace AssetDeskMobile.Tests
             txtDepartment.Text = "Log";
             ProgramFolder.Call(oDetail, "txtDepartment_KeyUp", txtDepartment, new KeyEventArgs(Keys.Return));
             Assert.Equal(3, (int)txtDepartment.Value_ID);
+            // An apostrophe in the typed text is searched as it is.
+            ProgramFolder.Execute("INSERT INTO DepartmentMobile (DepartmentMobileID, DepartmentID, DepartmentName, IsNew) VALUES (9, 609, 'Children''s Ward', 0)");
+            txtDepartment.Text = "Children's";
+            ProgramFolder.Call(oDetail, "txtDepartment_KeyUp", txtDepartment, new KeyEventArgs(Keys.Return));
+            Assert.Equal(9, (int)txtDepartment.Value_ID);
             oDetail.Dispose();
             oNew.Dispose();
         }

@@ -159,14 +159,16 @@ namespace DRARIRA.VelsaNia.Business
         /// <summary>
         /// Fills the first table of ds and returns the number of rows read. Each filter entry is a
         /// pair: the column name first, then the value. Entries with either part null are skipped.
-        /// Entries whose names match no case still add a joining keyword but no condition.
+        /// Entries whose names match no case add no condition.
         /// </summary>
         public int Search(DepartmentMobileDataset ds, DepartmentMobileFilter sf)
         {
             if (ClearBeforeFill == true)
                 ds.Clear();
 
-            // With no filter, the adapter's current SELECT text is reused as it stands.
+            // With no filter, the adapter is rebuilt so the unfiltered SELECT text is used.
+            if (sf == null || sf.m_oTable == null)
+                InitAdapter();
             if (sf != null)
                 if (sf.m_oTable != null)
                 {
@@ -183,6 +185,8 @@ namespace DRARIRA.VelsaNia.Business
                     {
                         if (_param[0] != null && _param[1] != null)
                         {
+                            _check = false;
+                            string _prev = _criteria;
                             if (_criteria != "")
                             {
                                 _criteria += " AND ";
@@ -203,8 +207,6 @@ namespace DRARIRA.VelsaNia.Business
                             }
                             else
                             {
-                                if (_value.ToString().IndexOf("'") > 0)
-                                    _value = _value.ToString().Replace("'", "''");
                                 _check = true;
                             } //if
 
@@ -258,6 +260,8 @@ namespace DRARIRA.VelsaNia.Business
                                         break;
                                 }//switch
                             }//if
+                            if (_criteria.EndsWith(" AND ") || _criteria.EndsWith(" WHERE "))
+                                _criteria = _prev;
                         }
                     }//foreach
                     // The conditions are appended to the base SELECT text that InitAdapter has
