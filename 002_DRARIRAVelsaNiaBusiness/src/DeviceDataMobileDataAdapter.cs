@@ -571,7 +571,7 @@ namespace DRARIRA.VelsaNia.Business
 		public SqlCeDataAdapter Adapter
 		{
 			// Builds the adapter lazily on first use; Search replaces it with a new one whenever a
-			// filter is given.
+			// filter is given or the adapter already exists.
 			get
 			{
 				if (_adapter == null)
@@ -610,9 +610,8 @@ namespace DRARIRA.VelsaNia.Business
                 SqlCeParameter param = null;
 
 				string sFilter = "";
-				// Starts true and is only ever set to false, so once one value passes, later
-				// entries are never skipped by it; a date filtered out after that still gets a
-				// comparison added.
+				// Set back to true for each entry and to false once its value passes, so a date
+				// filtered out never gets a comparison added.
 				bool bIgnore = true;
 
 				// Loop through all fields
@@ -623,6 +622,8 @@ namespace DRARIRA.VelsaNia.Business
 					// null in either slot skips it without adding anything to the clause.
 					if (arrField[0] != null && arrField[1] != null)
 					{
+						bIgnore = true;
+						string sPrev = sFilter;
 					    // If it is not the first field added, we have to put "AND" between the WHERE clauses
 					    if (sFilter != "") 
 						sFilter+=" AND ";
@@ -644,14 +645,6 @@ namespace DRARIRA.VelsaNia.Business
 						}
 						else
 						{
-							// Quotes are doubled only when the first quote is past position 0, so
-							// a value starting with a quote is left as it is. The value is bound
-							// as a parameter either way, so the doubled quotes become part of the
-							// text compared.
-							if (o.ToString().IndexOf("'") > 0) 
-							{
-								o = o.ToString().Replace("'", "''");
-							};
 							bIgnore = false;
 						}
 
@@ -659,8 +652,8 @@ namespace DRARIRA.VelsaNia.Business
 						if (bIgnore == false) 
 						{
 							// Field names are matched case-sensitively against the column names;
-							// an unknown name adds no parameter and no condition, though the AND
-							// or WHERE for it was already appended.
+							// an unknown name adds no parameter and no condition, and the AND
+							// or WHERE appended for it is removed again.
 							switch ((string) arrField[0]) 
 							{
 								case "DeviceDataMobileID":
@@ -1027,6 +1020,8 @@ namespace DRARIRA.VelsaNia.Business
 									break;     
 							}  
 						}
+						if (sFilter.EndsWith(" AND ") || sFilter.EndsWith(" WHERE "))
+							sFilter = sPrev;
 					}					
 				}
 
@@ -1034,6 +1029,11 @@ namespace DRARIRA.VelsaNia.Business
                 // it is not empty. An empty filter leaves the full table query unchanged.
                 _adapter.SelectCommand.CommandText += sFilter;
 			}
+
+			// Without a filter the adapter is rebuilt so no WHERE clause from an earlier search
+			// remains.
+			if ((sf == null || sf.m_oTable == null) && _adapter != null)
+				InitAdapter();
 
 			// All added, now fill the DataSet.
             int count = Adapter.Fill(ds.Tables[0]);
