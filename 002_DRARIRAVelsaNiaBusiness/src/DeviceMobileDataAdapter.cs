@@ -311,7 +311,7 @@ namespace DRARIRA.VelsaNia.Business
         }
 		
 		/// <summary>
-		/// Builds the adapter on first use. Search replaces it whenever a filter is given.
+		/// Builds the adapter on first use. Every Search replaces it.
 		/// </summary>
 		public SqlCeDataAdapter Adapter {
 			get {
@@ -343,6 +343,8 @@ namespace DRARIRA.VelsaNia.Business
 				// null adds nothing to the clause.
 				foreach (object[] pair in sf.m_oTable) {
 					if (pair[0] != null && pair[1] != null) {
+						setValue = false;
+						string strPrev = strWhere;
 						if (strWhere != "") {
 							// The first condition gets " WHERE " and every later one " AND ", so
 							// all conditions must match.
@@ -358,9 +360,6 @@ namespace DRARIRA.VelsaNia.Business
 								setValue = true;
 							}
 						} else {
-							if (val.ToString().IndexOf("'") > 0) {
-								val = val.ToString().Replace("'", "''");
-							}
 							setValue = true;
 						}
 						if (setValue == true) {
@@ -537,6 +536,8 @@ namespace DRARIRA.VelsaNia.Business
 							}
 
 						}//if (setValue == true)
+						if (strWhere.EndsWith(" AND ") || strWhere.EndsWith(" WHERE "))
+							strWhere = strPrev;
 						
 					}//if (pair[0] != null && pair[1] != null)
 
@@ -548,8 +549,11 @@ namespace DRARIRA.VelsaNia.Business
 
 			}//if (sf != null && sf.m_oTable != null)
 			
-			// Without a filter no new adapter is built here. The Adapter property creates the
-			// plain select on first use and reuses the existing adapter after that.
+			// Without a filter a new adapter is built here as well, so the plain select runs
+			// without a WHERE or parameters left from an earlier filtered search.
+			if (sf == null || sf.m_oTable == null) {
+				InitAdapter();
+			}
 			int irows = Adapter.Fill(ds.Tables[0]);
 			return irows;
 		}//public int Search(..)
