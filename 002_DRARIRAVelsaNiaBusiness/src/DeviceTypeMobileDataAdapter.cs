@@ -196,6 +196,8 @@ namespace DRARIRA.VelsaNia.Business
 				{
 					if(oo[0]!=null && oo[1]!=null)
 					{
+						hasValue=false;
+						string lprev = lwhere;
 						if (lwhere!="") 
 						{ 
 							lwhere += " AND "; 
@@ -205,7 +207,6 @@ namespace DRARIRA.VelsaNia.Business
 							lwhere += " WHERE ";
 						}
 						o = (object)oo[1];
-						//replace single appostrophe with two sigle appostrophe
 						if(o is System.DateTime)
 						{
 							// A DateTime counts as set only when later than the SQL minimum date,
@@ -215,19 +216,14 @@ namespace DRARIRA.VelsaNia.Business
 						}
 						else
 						{
-							// The doubling of apostrophes only triggers when the quote is not the
-							// first character, and the value is passed as a parameter anyway, so a
-							// name such as O'Brien is searched as O''Brien.
-							if(o.ToString().IndexOf("'")>0)
-								o = o.ToString().Replace("'","''");
 							hasValue=true;
 						}
-						// Once any entry sets hasValue it stays true, so later date entries are
-						// applied even when at or below the minimum date.
+						// hasValue is reset for each entry, so a date at or below the minimum date
+						// is never applied.
 						if(hasValue)
 						{
-							// Names not listed here still add WHERE or AND with no condition,
-							// leaving invalid SQL.
+							// For names not listed here, the WHERE or AND added above is removed
+							// again below.
 							switch((string)oo[0])
 							{
 								case "DeviceTypeMobileID":
@@ -276,12 +272,18 @@ namespace DRARIRA.VelsaNia.Business
 									break;
 							}
 						}
+						if(lwhere.EndsWith(" AND ") || lwhere.EndsWith(" WHERE "))
+							lwhere = lprev;
 					}
 				}
 				_adapter.SelectCommand.CommandText += lwhere;
 			}
-			// Without a filter, Adapter keeps any command text left by an earlier search on this
-			// instance.
+			else
+			{
+				// Without a filter, a fresh adapter is built so no command text from an earlier
+				// search remains.
+				InitAdapter();
+			}
 			return Adapter.Fill(ds.Tables[0]); 
 		}
 
