@@ -184,6 +184,8 @@ namespace DRARIRA.VelsaNia.Business
 					// after nothing has been added for them.
 					if(node[0] != null && node[1] != null)
 					{
+						readyToAdd = false;
+						string prevFilter = filterString;
 						// The first accepted entry opens the clause with WHERE and every later one
 						// joins with AND, so the filters are always combined as a conjunction.
 						if (filterString != "")
@@ -192,31 +194,24 @@ namespace DRARIRA.VelsaNia.Business
 			
 						object dbValue = node[1];
 
-						// A DateTime at or below SqlDateTime.MinValue adds no parameter, yet the
-						// WHERE or AND keyword has already been appended for it.
+						// A DateTime at or below SqlDateTime.MinValue adds no parameter, and the
+						// WHERE or AND keyword appended for it is removed again below.
 						if (dbValue is DateTime)
 						{
 							if ((DateTime)dbValue > SqlDateTime.MinValue)
 							{
-								// readyToAdd is never reset inside the loop, so once set it stays
-								// true for every later entry.
 								readyToAdd = true;
 							}
 						}
 						else
 						{
-							// replace ' to '' in string values
-							if ((dbValue.ToString().IndexOf("'") > 0))
-							{
-								dbValue = dbValue.ToString().Replace("'", "''");
-							}
 							readyToAdd = true;
 						}
 
 						if (readyToAdd)
 						{
-							// Only the four column names below produce a condition; any other name
-							// adds a keyword with no condition after it.
+							// Only the four column names below produce a condition; for any other
+							// name the keyword is removed again below.
 							switch ((string)node[0])
 							{
                                 case ("FloorID"):
@@ -259,6 +254,8 @@ namespace DRARIRA.VelsaNia.Business
 									break;
 							}
 						}
+						if (filterString.EndsWith(" AND ") || filterString.EndsWith(" WHERE "))
+							filterString = prevFilter;
 					}
 				}
 				
@@ -267,8 +264,12 @@ namespace DRARIRA.VelsaNia.Business
 				this.Adapter.SelectCommand.CommandText += filterString;
 						
 			}
-			// With a null filter the adapter keeps whatever SELECT text it already holds, which
-			// may be the filtered text from an earlier search.
+			else
+			{
+				// With a null filter the adapter is rebuilt, so the base SELECT is used without
+				// the filtered text from an earlier search.
+				InitAdapter();
+			}
 			return this.Adapter.Fill(ds.Tables[0]);
         }
 
