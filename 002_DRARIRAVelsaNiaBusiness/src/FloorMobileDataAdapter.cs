@@ -173,14 +173,16 @@ namespace DRARIRA.VelsaNia.Business
         /// <summary>
         /// Fills the first table of ds and returns the row count. Each filter entry holds a column
         /// name, then a value. Entries with either part null are skipped. Names that match no case
-        /// still add a joining keyword but no condition.
+        /// add no condition.
         /// </summary>
         public int Search(FloorMobileDataset ds, FloorMobileFilter sf)
         {
             if (ClearBeforeFill == true)
                 ds.Clear();
 
-            // With no filter, the adapter's current SELECT text is used as it stands.
+            // With no filter, the adapter is rebuilt so the unfiltered SELECT text is used.
+            if (sf == null || sf.m_oTable == null)
+                InitAdapter();
             if (sf != null)
                 if (sf.m_oTable != null)
                 {
@@ -198,6 +200,8 @@ namespace DRARIRA.VelsaNia.Business
                     {
                         if (_param[0] != null && _param[1] != null)
                         {
+                            _check = false;
+                            string _prev = _criteria;
                             if (_criteria != "")
                             {
                                 _criteria += " AND ";
@@ -218,8 +222,6 @@ namespace DRARIRA.VelsaNia.Business
                             }
                             else
                             {
-                                if (_value.ToString().IndexOf("'") > 0)
-                                    _value = _value.ToString().Replace("'", "''");
                                 _check = true;
                             } //if
 
@@ -289,6 +291,8 @@ namespace DRARIRA.VelsaNia.Business
                                         break;
                                 }//switch
                             }//if
+                            if (_criteria.EndsWith(" AND ") || _criteria.EndsWith(" WHERE "))
+                                _criteria = _prev;
                         }
                     }//foreach
                     // The conditions are appended to the base SELECT text that InitAdapter has
