@@ -164,7 +164,7 @@ namespace DRARIRA.VelsaNia.Business
         }
 
         /// <summary>
-        /// Creates the adapter on first use. Search rebuilds it whenever a filter is given.
+        /// Creates the adapter on first use. Search rebuilds it on every call.
         /// </summary>
         public SqlCeDataAdapter Adapter
         {
@@ -205,6 +205,8 @@ namespace DRARIRA.VelsaNia.Business
                 {
                     if (row[0] != null && row[1] != null)
                     {
+                        bParamIsValid = false;
+                        string strPrev = strWhere;
                         if (strWhere != "") strWhere += " AND "; else strWhere += " WHERE ";
                         oValue = row[1];
                         // A DateTime value counts only if it is later than the smallest value SQL
@@ -220,8 +222,8 @@ namespace DRARIRA.VelsaNia.Business
 
                         if (bParamIsValid)
                         {
-                            // Column names that match no case add a parameter-free gap to the
-                            // clause, so filter names must match these exactly.
+                            // Column names that match no case add no condition, so filter names
+                            // must match these exactly.
                             switch ((string)(row[0]))
                             {
                                 case "HWSystemInfoMobileID":
@@ -273,12 +275,19 @@ namespace DRARIRA.VelsaNia.Business
                                     if (sf.UseExactSearch) strWhere += "UUID = @UUID"; else strWhere += "UUID LIKE '%' + @UUID + '%'"; break;
                             }
                         }
+                        if (strWhere.EndsWith(" AND ") || strWhere.EndsWith(" WHERE ")) strWhere = strPrev;
                     }
                 }
 
                 // The select text has no WHERE of its own, so the built clause can be appended
                 // directly.
                 _adapter.SelectCommand.CommandText += strWhere;
+            }
+            else
+            {
+                // Without a filter the commands are rebuilt too, so no earlier WHERE clause
+                // remains.
+                InitAdapter();
             }
 
             
