@@ -212,6 +212,9 @@ namespace DRARIRA.VelsaNia.Business
                 ds.Clear();
             }
 
+            if (sf == null || sf.m_oTable == null) {
+                InitAdapter();
+            }
             if (sf != null)
             {
                 if (sf.m_oTable != null) 
@@ -237,6 +240,8 @@ namespace DRARIRA.VelsaNia.Business
                         {
                             if (row[1] != null)
                             {
+                                addParam = false;
+                                string prevCmdTxt = cmdTxt;
                                 // add AND to the search string 
                                 if (cmdTxt != "") {
                                     // The first condition opens the WHERE clause and each later
@@ -260,11 +265,6 @@ namespace DRARIRA.VelsaNia.Business
                                     }
                                 } 
                                 else {
-                                    // check if the string contains invalid signs (like ') eg Name = Doe's
-                                    if (value.ToString().IndexOf("'") > 0) {
-                                        value = value.ToString().Replace("'", "''");
-                                    }
-
                                     addParam = true;
                                 }
 
@@ -344,6 +344,9 @@ namespace DRARIRA.VelsaNia.Business
                                             break;
                                     }
                                 }                                
+                                if (cmdTxt.EndsWith(" AND ") || cmdTxt.EndsWith(" WHERE ")) {
+                                    cmdTxt = prevCmdTxt;
+                                }
                             } // if value != null
                         } // if row[0] != null
                     } // foreach    
