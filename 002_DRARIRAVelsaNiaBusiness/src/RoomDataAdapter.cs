@@ -12,7 +12,7 @@ namespace DRARIRA.VelsaNia.Business
 	public class RoomDataAdapter
 	{
 		/// <summary>
-		/// Built lazily by Adapter and rebuilt by every Search that has a filter.
+		/// Built lazily by Adapter and rebuilt by every Search.
 		/// </summary>
 		private SqlCeDataAdapter _adapter = null;
 
@@ -179,6 +179,8 @@ namespace DRARIRA.VelsaNia.Business
 					// @FloorID".
 					if(sfCrit[0] != null && sfCrit[1] != null)
 					{
+						bAdd = false;
+						string sPrev = sWhere;
 						if(sWhere != "")
 						{
 							sWhere = sWhere + " AND ";
@@ -200,10 +202,6 @@ namespace DRARIRA.VelsaNia.Business
 						}
 						else
 						{
-							if(oValue.ToString().IndexOf("'") > 0)
-							{
-								oValue = oValue.ToString().Replace("'", "''");
-							}
 							bAdd = true;
 						}
 
@@ -263,11 +261,20 @@ namespace DRARIRA.VelsaNia.Business
 							break;
 						}
 						}
+						if(sWhere.EndsWith(" AND ") || sWhere.EndsWith(" WHERE "))
+						{
+							sWhere = sPrev;
+						}
 					}
 				}	// end of foreach
 				// The collected clause goes after the base select. With no usable criteria the
 				// select stays unfiltered.
 				_adapter.SelectCommand.CommandText = _adapter.SelectCommand.CommandText + sWhere;
+			}
+			else
+			{
+				// A new adapter is built so that a WHERE clause from an earlier search is not kept.
+				InitAdapter();
 			}
 
 			// Fills the first table of the dataset and returns the number of rows loaded.
