@@ -320,6 +320,8 @@ namespace DRARIRA.VelsaNia.Business {
 				{
 					if (spalte[0] != null && spalte[1] != null)
 					{
+						bProperty = false;
+						string strBefore = strSelectWhere;
 						if (strSelectWhere != "")
 							strSelectWhere += " AND ";
 						else
@@ -330,17 +332,12 @@ namespace DRARIRA.VelsaNia.Business {
 						if (oParam is System.DateTime)
 						{
 							// DateTime values at or below SqlDateTime.MinValue count as empty and
-							// do not by themselves enable the condition.
+							// do not enable the condition.
 							if (((System.Data.SqlTypes.SqlDateTime)(System.DateTime)oParam > System.Data.SqlTypes.SqlDateTime.MinValue).IsTrue)
 								bProperty = true;
 						}
 						else
 						{
-							// Doubles quotes; since the value is passed as a parameter, the
-							// doubled quotes end up in the value being matched.
-							if (oParam.ToString().IndexOf("'") > 0)
-								oParam = oParam.ToString().Replace("'","''");
-
 							bProperty = true;
 						}
 							
@@ -446,6 +443,8 @@ namespace DRARIRA.VelsaNia.Business {
 
 							}
 						}
+						if (strSelectWhere.EndsWith(" AND ") || strSelectWhere.EndsWith(" WHERE "))
+							strSelectWhere = strBefore;
 					}
 
 					
@@ -455,6 +454,8 @@ namespace DRARIRA.VelsaNia.Business {
 				// the rest.
 				_adapter.SelectCommand.CommandText += strSelectWhere;
 			}
+			else
+				InitAdapter();
 
 			return (Adapter.Fill (ds.Tables[0]));
 		}
