@@ -212,6 +212,8 @@ namespace DRARIRA.VelsaNia.Business {
 				{
 					if (spalte[0] != null && spalte[1] != null)
 					{
+						string strBefore = strSelectWhere;
+						bProperty = false;
 						if (strSelectWhere != "")
 							strSelectWhere += " AND ";
 						else
@@ -228,15 +230,12 @@ namespace DRARIRA.VelsaNia.Business {
 						}
 						else
 						{
-							// Doubles quotes in the value; since the value goes in as a parameter,
-							// the doubled quotes become part of the text being searched for.
-							if (oParam.ToString().IndexOf("'") > 0)
-								oParam = oParam.ToString().Replace("'","''");
-
 							bProperty = true;
 						}
 							
 						
+						if (!bProperty)
+							strSelectWhere = strBefore;
 						if (bProperty)
 						{
 							switch(((string)spalte[0]))
@@ -264,6 +263,10 @@ namespace DRARIRA.VelsaNia.Business {
 									}
 									break;
 
+								default:
+									strSelectWhere = strBefore;
+									break;
+
 
 
 							}
@@ -277,6 +280,8 @@ namespace DRARIRA.VelsaNia.Business {
 				// joins the rest.
 				_adapter.SelectCommand.CommandText += strSelectWhere;
 			}
+			else
+				InitAdapter();
 
 			return (Adapter.Fill (ds.Tables[0]));
 		}
