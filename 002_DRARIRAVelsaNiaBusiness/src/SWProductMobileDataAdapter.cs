@@ -13,7 +13,7 @@ namespace DRARIRA.VelsaNia.Business
 	public class SWProductMobileDataAdapter
 	{
 		/// <summary>
-		/// Built lazily by Adapter and rebuilt by every Search that has a filter.
+		/// Built lazily by Adapter and rebuilt by every Search.
 		/// </summary>
 		private SqlCeDataAdapter _adapter = null;
 
@@ -231,6 +231,7 @@ namespace DRARIRA.VelsaNia.Business
 					// @InstDate".
 					if(sfCrit[0] != null && sfCrit[1] != null)
 					{
+						string sBefore = sWhere;
 						if(sWhere != "")
 						{
 							sWhere = sWhere + " AND ";
@@ -239,7 +240,9 @@ namespace DRARIRA.VelsaNia.Business
 						{
 							sWhere = sWhere + " WHERE ";
 						}
+						int iLen = sWhere.Length;
 
+						bAdd = false;
 						oValue = sfCrit[1];
 						if(oValue is DateTime)
 						{
@@ -253,10 +256,6 @@ namespace DRARIRA.VelsaNia.Business
 						}
 						else
 						{
-							if(oValue.ToString().IndexOf("'") > 0)
-							{
-								oValue = oValue.ToString().Replace("'", "''");
-							}
 							bAdd = true;
 						}
 
@@ -376,11 +375,19 @@ namespace DRARIRA.VelsaNia.Business
 							break;
 						}
 						}
+						if(sWhere.Length == iLen)
+						{
+							sWhere = sBefore;
+						}
 					}
 				}	// end of foreach
 				// The collected clause goes after the base select. With no usable criteria the
 				// select stays unfiltered.
 				_adapter.SelectCommand.CommandText = _adapter.SelectCommand.CommandText + sWhere;
+			}
+			else
+			{
+				InitAdapter();
 			}
 
 			// Fills the first table of the dataset and returns the number of rows loaded.
