@@ -340,7 +340,7 @@ namespace DRARIRA.VelsaNia.Controls.Common
             get
             {
                 bool blnOK = false;
-                if (this.ValidateMe() != null)
+                if (this.ValidateMe() == null)
                 { blnOK = true; }
                 return blnOK;
             }
