@@ -299,7 +299,7 @@ namespace DRARIRA.VelsaNia.Controls.Common
 		/// Wenn EditReadOnly = true -> Das Control kann nicht mehr verändert werden
 		/// Wenn EditReadOnly = false -> Das Control kann verändert werden
 		/// </summary>
-		[DefaultValue(true)]
+		[DefaultValue(false)]
 		public bool EditReadOnly
 		{
 			set { m_blnEditReadOnly = value; }
@@ -660,7 +660,7 @@ namespace DRARIRA.VelsaNia.Controls.Common
 			{
 				// Derived from ValidateMe on every read, so each access runs the full check again.
 				bool blnOK = false;
-				if (this.ValidateMe() != null)
+				if (this.ValidateMe() == null)
 				{ blnOK = true; }
 				return blnOK;
 			}
