@@ -229,6 +229,12 @@ namespace DRARIRA.VelsaNia.Controls.Common.Forms
                 {
                     UnMonitorControls(oChildControl);
                 }
+
+                if (oParentControl is ADForm)
+                {
+                    m_blnControlsMonitored = false;
+                }
+
                 if (oParentControl is IEditControl)
                 {
                     IEditControl oEditControl = (IEditControl)oParentControl;
