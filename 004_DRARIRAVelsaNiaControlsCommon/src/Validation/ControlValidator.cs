@@ -69,9 +69,9 @@ namespace DRARIRA.VelsaNia.Controls.Common.Validation
 
         protected void ValidateTextBox(DRARIRATextBox oTextBox)
         {
-            // Only text boxes with ValidationAllowNull set are checked. Null, empty and
+            // Only text boxes without ValidationAllowNull set are checked. Null, empty and
             // whitespace-only text all count as empty.
-            if (oTextBox.ValidationAllowNull)
+            if (!oTextBox.ValidationAllowNull)
             {
                 if (oTextBox.Text == null || oTextBox.Text.Trim() == "")
                 {
