@@ -321,6 +321,15 @@ namespace DRARIRA.VelsaNia.Update
                 }
             }
 
+            if(strAktLine.Trim() != "" || oActualScript.m_aLstExecuteStatements.Count > 0 || oActualScript.m_IsSelectStatement)
+            {
+                if(oActualScript.m_aLstExecuteStatements.Count == 0 && !oActualScript.m_IsSelectStatement)
+                {
+                    oActualScript.m_aLstExecuteStatements.Add(strAktLine);
+                }
+                aLstSQLScripts.Add(oActualScript);
+            }
+
             // The progress maximum is the number of scripts plus the extra value set through
             // MaxProgressBarValue; a single-script run does not reset the bar.
             if(aLstSQLScripts.Count > 1 && OnProgressBarRefresh != null)
@@ -355,7 +364,7 @@ namespace DRARIRA.VelsaNia.Update
         /// <summary>
         /// Runs a script's statements, then its count query, then recursively the "No" children on
         /// a zero result or the "Yes" children otherwise. Stops at the first failing statement; a
-        /// failed count query leaves the result true and runs no children.
+        /// failed count query makes the result false and runs no children.
         /// </summary>
         private bool ExecuteSQLScripts(SQLScript oSQLScript)
         {
@@ -416,6 +425,10 @@ namespace DRARIRA.VelsaNia.Update
                     {
                         bResult = false;
                     }
+                }
+                else
+                {
+                    bResult = false;
                 }
             }
 
@@ -504,6 +517,8 @@ namespace DRARIRA.VelsaNia.Update
             try
             {
                 IDbCommand oCmd = this.OpenConnection.CreateCommand();
+                if(this.Transaction != null && this.Transaction.Connection != null)
+                    oCmd.Transaction = this.Transaction;
 
                 oCmd.CommandText = strStatement.Trim();
                 oCmd.CommandType = CommandType.Text;
@@ -598,8 +613,8 @@ namespace DRARIRA.VelsaNia.Update
         }
 
         /// <summary>
-        /// Writes the version into every row of DBVersionMobile. Errors are swallowed, so a failed
-        /// write is not reported. Pass false for bCloseConnection while a transaction is open,
+        /// Writes the version into every row of DBVersionMobile. Errors are swallowed unless the
+        /// command runs in a transaction, where they are rethrown. Pass false for bCloseConnection while a transaction is open,
         /// because closing would end it.
         /// </summary>
         public void UpdateCurrentVersion(int iCurrentVersion, bool bCloseConnection, IDbTransaction oTran)
@@ -618,7 +633,11 @@ namespace DRARIRA.VelsaNia.Update
                 oCmd.ExecuteNonQuery();
 
             }
-            catch {}
+            catch
+            {
+                if(oCmd != null && oCmd.Transaction != null)
+                    throw;
+            }
             finally
             {
                 if(bCloseConnection)
@@ -742,6 +761,7 @@ namespace DRARIRA.VelsaNia.Update
         /// </summary>
         public void EndUpdate(ref bool bOK, ref int iCurrentVersion, int iPreferedVersion, bool bSetNewVersionToTable)
         {
+            int iOldVersion = iCurrentVersion;
             try
             {
                 if((m_iUpdatesFailed == 0) && (bOK == true))
@@ -769,6 +789,8 @@ namespace DRARIRA.VelsaNia.Update
             {
                 // A failing commit leads to a rollback here; a rollback that throws again, or a
                 // missing transaction, is not caught.
+                bOK = false;
+                iCurrentVersion = iOldVersion;
                 Transaction.Rollback();
             }
         }
