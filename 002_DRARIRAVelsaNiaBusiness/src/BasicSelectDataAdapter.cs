@@ -124,10 +124,6 @@ namespace DRARIRA.VelsaNia.Business
                             }
                             else
                             {
-                                // Doubles single quotes in text values. For example, O'Neil
-                                // becomes O''Neil.
-                                if (oValue.ToString().IndexOf("'") > 0)
-                                    oValue = oValue.ToString().Replace("'", "''");
                                 bFound = true;
                             }
 
