@@ -296,8 +296,8 @@ namespace DRARIRA.VelsaNia.Business
 		}
 
 		/// <summary>
-		/// Returns the number of rows filled. With a null filter or no filter table, the select
-		/// runs unfiltered on whatever command the adapter already holds.
+		/// Returns the number of rows filled. With a null filter or no filter table, the adapter
+		/// is rebuilt and the select runs unfiltered.
 		/// </summary>
 		public int Search(HWDeviceDataMobileDataset ds, HWDeviceDataMobileFilter sf)
 		{
@@ -314,11 +314,13 @@ namespace DRARIRA.VelsaNia.Business
 				bool bWhere=false; 
 				object tmpWert;
 				// Each entry is a pair: field name at index 0, value at index 1. Entries with a
-				// null name or value are skipped; unknown names add nothing but still add a WHERE
-				// or AND.
+				// null name or value are skipped; unknown names add nothing, and the WHERE or AND
+				// added for them is removed again.
 				foreach (object[] val in sf.m_oTable)
 					if (val[0]!=null && val[1]!=null)
 					{
+						bWhere=false;
+						string strBefore=tmpWhere;
 						// Conditions are joined with AND, so all criteria must match. Example:
 						// CPUCount 2 and RAM 4096 give " WHERE CPUCount = @CPUCount AND RAM =
 						// @RAM".
@@ -327,17 +329,12 @@ namespace DRARIRA.VelsaNia.Business
 						tmpWert=val[1];
 						if((tmpWert is DateTime))
 						{
-							// Dates at or below the SQL minimum count as unset. bWhere is never
-							// reset, so once any entry sets it, later unset dates still add their
-							// condition.
+							// Dates at or below the SQL minimum count as unset. bWhere is reset
+							// for each entry, so an unset date adds no condition.
 							if( (DateTime)tmpWert >SqlDateTime.MinValue) bWhere=true;
 						}
 						else
 						{
-							// Quotes are only doubled when not at the first position; the value
-							// goes through a parameter anyway, so doubled quotes become part of
-							// the searched text.
-							if(tmpWert.ToString().IndexOf("'")>0) tmpWert=tmpWert.ToString().Replace("'", "''");
 							bWhere=true;
 						}
 
@@ -487,10 +484,13 @@ namespace DRARIRA.VelsaNia.Business
 										tmpWhere += "SMBIOSVersion LIKE '%' + @SMBIOSVersion + '%'";
 									break;
 							}
+						if(tmpWhere.EndsWith(" AND ") || tmpWhere.EndsWith(" WHERE ")) tmpWhere=strBefore;
 					}
 					// Appended to the freshly built select text, which holds no WHERE of its own.
 					_adapter.SelectCommand.CommandText +=tmpWhere;
 			}
+			else
+				InitAdapter();
 			return Adapter.Fill(ds.Tables[0]);
 		}
 		
