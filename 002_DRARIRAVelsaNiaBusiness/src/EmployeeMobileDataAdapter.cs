@@ -248,6 +248,8 @@ namespace DRARIRA.VelsaNia.Business
 					// An entry with a null name or a null value adds no condition.
 					if ((oWhere[0] != null) && (oWhere[1] != null)) 
 					{
+						bFlagAddField = false;
+						string strBefore = tempSQL;
 						if (tempSQL != "") 
 						{
 							tempSQL += " AND ";
@@ -272,8 +274,8 @@ namespace DRARIRA.VelsaNia.Business
 						
 						if (bFlagAddField)
 						{
-							// Once set, bFlagAddField is never cleared. An unknown field name
-							// still leaves its " WHERE " or " AND " in the text.
+							// bFlagAddField is reset for each entry. For an unknown field name
+							// the " WHERE " or " AND " is removed again below.
 							switch ((string)oWhere[0])
 							{
 								case "EmployeeMobileID" :
@@ -373,11 +375,19 @@ namespace DRARIRA.VelsaNia.Business
 									break;
 							}
 						}
+						if (tempSQL.EndsWith(" AND ") || tempSQL.EndsWith(" WHERE "))
+						{
+							tempSQL = strBefore;
+						}
 					}
 				}
 				// For example, Name plus IsNew gives "... FROM EmployeeMobile WHERE Name LIKE '%'
 				// + @Name + '%' AND IsNew = @IsNew".
 				this.Adapter.SelectCommand.CommandText += tempSQL;
+			}
+			else
+			{
+				this.InitAdapter();
 			}
 			int iReturn = this.Adapter.Fill(ds.Tables[0]);
 			return iReturn;
