@@ -152,6 +152,8 @@ namespace DRARIRA.VelsaNia.Business
 					// condition.
 					if ((oWhere[0] != null) && (oWhere[1] != null)) 
 					{
+						bFlagAddField = false;
+						string strBefore = tempSQL;
 						if (tempSQL != "") 
 						{
 							tempSQL += " AND ";
@@ -177,8 +179,7 @@ namespace DRARIRA.VelsaNia.Business
 						if (bFlagAddField)
 						{
 							// A field name not listed here adds no condition. The WHERE or AND
-							// text has already been appended by then, so the query ends in a
-							// dangling keyword.
+							// text appended for it is removed again below.
 							switch ((string)oWhere[0])
 							{
 								case "BuildingID" :
@@ -214,11 +215,19 @@ namespace DRARIRA.VelsaNia.Business
 									break;
 							}
 						}
+						if (tempSQL.EndsWith(" AND ") || tempSQL.EndsWith(" WHERE "))
+						{
+							tempSQL = strBefore;
+						}
 					}
 				}
 				// Gives, for example, "SELECT ... FROM Building WHERE BuildingID = @BuildingID AND
 				// LocationID = @LocationID" when two filters are set.
 				this.Adapter.SelectCommand.CommandText += tempSQL;
+			}
+			else
+			{
+				this.InitAdapter();
 			}
 			// Fills the first table of the dataset. With no filter, or a null filter, every
 			// building is returned.
