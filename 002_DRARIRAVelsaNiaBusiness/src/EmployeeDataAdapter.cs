@@ -211,6 +211,9 @@ namespace DRARIRA.VelsaNia.Business
 				ds.Clear();
 			}
 
+			if (sf == null || sf.m_oTable == null) {
+				InitAdapter();
+			}
 			if (sf != null) {
 				if (sf.m_oTable != null) {
 					
@@ -234,6 +237,8 @@ namespace DRARIRA.VelsaNia.Business
 						{
 							if (row[1] != null)
 							{
+								addParam = false;
+								string cmdTxtBefore = cmdTxt;
 								// add AND to the search string 
                                 if (cmdTxt != "") {
                                     // The first condition opens WHERE and later ones are joined
@@ -257,11 +262,6 @@ namespace DRARIRA.VelsaNia.Business
                                     }
                                 } 
                                 else {
-                                    // check if the string contains invalid signs (like ') eg Name = Doe's
-                                    if (value.ToString().IndexOf("'") > 0) {
-                                        value = value.ToString().Replace("'", "''");
-                                    }
-
                                     addParam = true;
                                 }
 
@@ -384,6 +384,10 @@ namespace DRARIRA.VelsaNia.Business
 											break;
 									}
 								}                                
+								if (cmdTxt.EndsWith(" AND ") || cmdTxt.EndsWith(" WHERE "))
+								{
+									cmdTxt = cmdTxtBefore;
+								}
 							} // if value != null
 						} // if row[0] != null
 					} // foreach
