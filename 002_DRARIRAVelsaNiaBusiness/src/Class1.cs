@@ -133,6 +133,8 @@ namespace DRARIRA.VelsaNia.Business
 				{
 					if (searchfield[0] != null && searchfield[1] != null)
 					{
+						bShouldAdd = false;
+						String strBefore = whereClause;
 						if (whereClause != "")
 						{
 							whereClause += " AND ";
@@ -148,7 +150,6 @@ namespace DRARIRA.VelsaNia.Business
 						}
 						else
 						{
-							if (value.ToString().IndexOf("'") > 0) value = value.ToString().Replace("'", "''");
 							bShouldAdd = true;
 						}
 
@@ -195,9 +196,14 @@ namespace DRARIRA.VelsaNia.Business
 								break;
 							}
 						}
+						if (whereClause.EndsWith(" AND ") || whereClause.EndsWith(" WHERE ")) whereClause = strBefore;
 					}
 				}
 				_adapter.SelectCommand.CommandText += whereClause;
+			}
+			else
+			{
+				InitAdapter();
 			}
 			iResult = Adapter.Fill(ds.Tables[0]);
 
