@@ -171,8 +171,8 @@ namespace DRARIRA.VelsaNia.Business
 				// Build cmd and set parameters for select
 				// ---------------------------------------------------------------------
 				string oWhere = "";
-				// This flag is not reset inside the loop. After one entry sets it, later entries
-				// are added even if they are dates at or below the minimum.
+				// This flag is reset for each entry, so a date at or below the minimum adds no
+				// condition.
 				bool Add = false;
 				foreach (object[] myobj in sf.m_oTable)
 				{
@@ -180,6 +180,8 @@ namespace DRARIRA.VelsaNia.Business
 					// skipped.
 					if(myobj[0]!=null && myobj[1]!=null)
 					{
+						Add = false;
+						string strBefore = oWhere;
 						// The first accepted condition opens with " WHERE " and each later one is
 						// joined with " AND ".
 						if(oWhere!="") oWhere += " AND "; else oWhere += " WHERE ";
@@ -196,15 +198,13 @@ namespace DRARIRA.VelsaNia.Business
 						}
 						else
 						{
-							// --- SingleQuotes in Filter dangerous !
-							if(item.ToString().IndexOf("'") >0) item = item.ToString().Replace("'","''");
 							Add = true;
 						}
 
 						if(Add)
 						{
 							// Only Signature and EmployeeID become conditions. For any other name
-							// the WHERE or AND is still appended, but with no condition after it.
+							// the WHERE or AND is removed again below.
 							switch ((string) myobj[0])
 							{
 								case "Signature" :
@@ -223,15 +223,18 @@ namespace DRARIRA.VelsaNia.Business
 									break;
 							}
 						}
+						if(oWhere.EndsWith(" AND ") || oWhere.EndsWith(" WHERE ")) oWhere = strBefore;
 					}
 				}
 				
 				_adapter.SelectCommand.CommandText += oWhere;
 
 			}
+			else
+			{
+				InitAdapter();
+			}
 
-			// Goes through the Adapter property, so an adapter is built here if Search did not
-			// build one.
 			return Adapter.Fill(ds.Tables[0]);
 		}
 
