@@ -108,8 +108,8 @@ namespace DRARIRA.VelsaNia.Business
                 ds.Clear();
             }
 
-            // With no filter, or a filter with no table, the adapter is not rebuilt and Fill runs
-            // with its current select command.
+            // With no filter, or a filter with no table, the adapter is rebuilt and Fill runs
+            // the plain select command.
             if (sf != null && sf.m_oTable != null)
             {
                 InitAdapter();
@@ -127,6 +127,8 @@ namespace DRARIRA.VelsaNia.Business
                     // null value is skipped and adds no condition.
                     if (n[0] != null && n[1] != null)
                     {
+                        bExecute = false;
+                        string strBefore = strCommand;
                         // The first accepted condition opens the WHERE clause, and each later one
                         // is joined with AND.
                         if (strCommand != "")
@@ -150,18 +152,13 @@ namespace DRARIRA.VelsaNia.Business
                         }
                         else
                         {
-                            if (oObj.ToString().IndexOf("'") > 0)
-                            {
-                                oObj = oObj.ToString().Replace("'", "''");
-                            }
-
                             bExecute = true;
                         }
 
                         if (bExecute)
                         {
-                            // Only the "DomainName" column is recognised. Other names still add
-                            // WHERE or AND text but no condition or parameter after it.
+                            // Only the "DomainName" column is recognised. For other names the
+                            // WHERE or AND text is removed again below.
                             switch ((string)n[0])
                             {
                                 case "DomainName":
@@ -186,12 +183,20 @@ namespace DRARIRA.VelsaNia.Business
                                     break;
                             }
                         }
+                        if (strCommand.EndsWith(" AND ") || strCommand.EndsWith(" WHERE "))
+                        {
+                            strCommand = strBefore;
+                        }
                     }
                 }
 
                 // The conditions are appended to the base query, for example "SELECT DomainsMobileID,
                 // DomainName FROM DomainsMobile WHERE DomainName = @DomainName".
                 _adapter.SelectCommand.CommandText = _adapter.SelectCommand.CommandText + strCommand;
+            }
+            else
+            {
+                InitAdapter();
             }
 
             int iResult = 0;
