@@ -212,8 +212,8 @@ namespace DRARIRA.VelsaNia.Business
 			if(ClearBeforeFill)
 				ds.Clear();
 			
-			// A null filter, or one without a table, skips filtering and fills with the adapter's
-			// current SELECT text.
+			// A null filter, or one without a table, skips filtering and rebuilds the adapter, so
+			// the plain SELECT text is used.
 			if (sf != null && sf.m_oTable != null)
 			{
 				// Rebuilding the adapter resets the SELECT text, so a second search does not
@@ -230,6 +230,8 @@ namespace DRARIRA.VelsaNia.Business
 					// Entries with a null column name or null value add nothing to the query.
 					if(node[0] != null && node[1] != null)
 					{
+						readyToAdd = false;
+						string filterStringBefore = filterString;
 						// The first accepted entry starts the clause with WHERE and every later
 						// one is joined with AND.
 						if (filterString != "")
@@ -241,7 +243,7 @@ namespace DRARIRA.VelsaNia.Business
 						if (dbValue is DateTime)
 						{
 							// A DateTime at or below SqlDateTime.MinValue gets no parameter,
-							// although the joining keyword was already appended for it.
+							// and the joining keyword appended for it is removed again below.
 							if ((DateTime)dbValue > SqlDateTime.MinValue)
 							{
 								readyToAdd = true;
@@ -249,20 +251,15 @@ namespace DRARIRA.VelsaNia.Business
 						}
 						else
 						{
-							// replace ' to '' in string values
-							if ((dbValue.ToString().IndexOf("'") > 0))
-							{
-								dbValue = dbValue.ToString().Replace("'", "''");
-							}
 							readyToAdd = true;
 						}
 
-						// readyToAdd stays true once set, because nothing in the loop clears it
-						// again.
+						// readyToAdd is cleared at the start of each entry, so it only holds for
+						// this entry.
 						if (readyToAdd)
 						{
-							// Only the six column names below add a condition; any other name
-							// leaves a dangling WHERE or AND.
+							// Only the six column names below add a condition; for any other name
+							// the WHERE or AND is removed again below.
 							switch ((string)node[0])
 							{
                                 case ("BuildingMobileID"):
@@ -326,6 +323,10 @@ namespace DRARIRA.VelsaNia.Business
 									break;
 							}
 						}
+						if (filterString.EndsWith(" AND ") || filterString.EndsWith(" WHERE "))
+						{
+							filterString = filterStringBefore;
+						}
 					}
 				}
 				
@@ -333,6 +334,10 @@ namespace DRARIRA.VelsaNia.Business
 				// = @BuildingID AND IsNew = @IsNew".
 				this.Adapter.SelectCommand.CommandText += filterString;
 						
+			}
+			else
+			{
+				InitAdapter();
 			}
 			return this.Adapter.Fill(ds.Tables[0]);
         }
