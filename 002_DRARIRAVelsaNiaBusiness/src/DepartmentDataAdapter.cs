@@ -11,7 +11,7 @@ namespace DRARIRA.VelsaNia.Business
 	public class DepartmentDataAdapter
 	{
 		/// <summary>
-		/// Built lazily by Adapter and rebuilt by every Search that has a filter.
+		/// Built lazily by Adapter and rebuilt by every Search.
 		/// </summary>
 		private SqlCeDataAdapter _adapter = null;
 
@@ -64,6 +64,7 @@ namespace DRARIRA.VelsaNia.Business
 					// A criterion whose name or value is null is skipped.
 					if(sfCrit[0] != null && sfCrit[1] != null)
 					{
+						string sBefore = sWhere;
 						if(sWhere != "")
 						{
 							sWhere = sWhere + " AND ";
@@ -90,9 +91,17 @@ namespace DRARIRA.VelsaNia.Business
 								}
 								break;
 						}
+						if(sWhere.EndsWith(" AND ") || sWhere.EndsWith(" WHERE "))
+						{
+							sWhere = sBefore;
+						}
 					}
 				}
 				_adapter.SelectCommand.CommandText = _adapter.SelectCommand.CommandText + sWhere;
+			}
+			else
+			{
+				InitAdapter();
 			}
 
 			return Adapter.Fill(ds.Tables[0]);
