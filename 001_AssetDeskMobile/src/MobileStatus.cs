@@ -7,8 +7,8 @@ using DRARIRA.VelsaNia.Common;
 namespace AssetDesk_Mobile
 {
   /// <summary>
-  /// Sets a room's count status from how the detail form was closed: 2 ready, 1 in progress, 0
-  /// reset.
+  /// Sets a room's count status from how the detail form was closed: Ready, Running, or Open
+  /// after a reset.
   /// </summary>
   public class MobileStatus
   {
@@ -34,11 +34,11 @@ namespace AssetDesk_Mobile
           case TypeOfFormDetailsClose.Ready:
             // Assumes the search found the room; an empty result throws and is only logged.
             drRoomMobile = ds.RoomMobile[0];
-            drRoomMobile.StatusID = 2;
+            drRoomMobile.StatusID = (int)TypeOfRoomStatus.Ready;
             break;
           case TypeOfFormDetailsClose.Progress:
             drRoomMobile = ds.RoomMobile[0];
-            drRoomMobile.StatusID = 1;
+            drRoomMobile.StatusID = (int)TypeOfRoomStatus.Running;
             break;
           // Any close type other than Ready or Progress is treated as Break.
           default:
@@ -49,13 +49,13 @@ namespace AssetDesk_Mobile
             foreach (DeviceMobileDataset.DeviceMobileRow row in m_dsDeviceMobile.DeviceMobile)
             {
               // Reset clears the counted flag on every device in the room before the room status
-              // goes back to 0.
+              // goes back to Open.
               row.IsCounted = false;
               m_daDeviceMobile.Store(m_dsDeviceMobile);
             }
 
             drRoomMobile = ds.RoomMobile[0];
-            drRoomMobile.StatusID = 0;
+            drRoomMobile.StatusID = (int)TypeOfRoomStatus.Open;
             break;
         }
 

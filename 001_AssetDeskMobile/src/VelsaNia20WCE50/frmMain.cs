@@ -169,7 +169,7 @@ namespace VelsaNia20WCE50
                                 adapter.Search(properties, filter);
                                 foreach (RoomMobileDataset.RoomMobileRow row2 in properties.RoomMobile)
                                 {
-                                    row2.StatusID = 2;
+                                    row2.StatusID = (int)TypeOfRoomStatus.Ready;
                                 }
                                 adapter.Store(properties);
                             }
