@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using DRARIRADataSet = DRARIRA.VelsaNia.Business.DatasetView.MasterDataDataSet;
 
-using BadaFilter = DRARIRA.VelsaNia.Business.REPORT_Filter;
 using DRARIRA.VelsaNia.Common;
 using DRARIRA.VelsaNia.Business;
 using DRARIRA.VelsaNia.Controls.Common.Forms;
@@ -94,19 +93,19 @@ namespace AssetDesk_Mobile
                     BasicSelectDataAdapter basicSelect  = new BasicSelectDataAdapter();
 
                     DRARIRADataSet  masterdataset           = new DRARIRADataSet();
-                    BadaFilter  badaFilter              = new BadaFilter();
+                    REPORT_Filter filter                  = new REPORT_Filter();
 
                     // Inventory-Database
-                    badaFilter.RoomName                 = this.txtSearchText.Text;
+                    filter.RoomName                     = this.txtSearchText.Text;
                     // False selects the mobile-database script and true selects the inventory
                     // script. Both fill the same MasterData table.
                     if (m_bIsInventoryDB == false)
                     {
-                        basicSelect.Search(masterdataset, badaFilter, "MasterData_SELECTRoomMobile.sql");
+                        basicSelect.Search(masterdataset, filter, "MasterData_SELECTRoomMobile.sql");
                     }
                     else
                     {
-                        basicSelect.Search(masterdataset, badaFilter, "MasterData_SELECTRoom.sql");
+                        basicSelect.Search(masterdataset, filter, "MasterData_SELECTRoom.sql");
                     }
 
                     // Each item keeps its row in Tag, which OnApply reads back. Subitems are added
@@ -170,17 +169,17 @@ namespace AssetDesk_Mobile
                     #region Barcode
                         BasicSelectDataAdapter basicSelect  = new BasicSelectDataAdapter();
                         DRARIRADataSet  masterdataset           = new DRARIRADataSet();
-                        BadaFilter  badaFilter              = new BadaFilter();
+                        REPORT_Filter filter                  = new REPORT_Filter();
 
                         // Inventory-Database
-                        badaFilter.RoomName                 = this.txtSearchText.Text;
+                        filter.RoomName                     = this.txtSearchText.Text;
                         if (m_bIsInventoryDB == false)
                         {
-                            basicSelect.Search(masterdataset, badaFilter, "MasterData_SELECTRoomMobile.sql");
+                            basicSelect.Search(masterdataset, filter, "MasterData_SELECTRoomMobile.sql");
                         }
                         else
                         {
-                            basicSelect.Search(masterdataset, badaFilter, "MasterData_SELECTRoom.sql");
+                            basicSelect.Search(masterdataset, filter, "MasterData_SELECTRoom.sql");
                         }
 
 
