@@ -3,10 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 
 using DRARIRA.VelsaNia.Common;
-using LocationFilter        = DRARIRA.VelsaNia.Business.Dataset.LocationDataset.LocationRow;
-using LocationMobileFilter  = DRARIRA.VelsaNia.Business.Dataset.LocationMobileDataset.LocationMobileRow;
-using LocationFilterAdapter = DRARIRA.VelsaNia.Business.LocationFilter;
-using LocationMobileFilterAdapter = DRARIRA.VelsaNia.Business.LocationMobileFilter;
+using DRARIRA.VelsaNia.Business;
+using DRARIRA.VelsaNia.Business.Dataset;
 using DRARIRALogFile            = DRARIRA.VelsaNia.Common.LOGFILE;
 using DRARIRA.VelsaNia.Controls.Common.Forms;
 
@@ -15,8 +13,8 @@ namespace AssetDesk_Mobile
     public partial class frmMASTERDATA_SELECTLocation : ADFormSelect
     {
         #region Vars
-        public LocationMobileFilter m_drLocationMobile;
-        public LocationFilter m_drLocation;
+        public LocationMobileDataset.LocationMobileRow m_drLocationMobile;
+        public LocationDataset.LocationRow m_drLocation;
 
 
         #endregion
@@ -70,11 +68,11 @@ namespace AssetDesk_Mobile
                   // they passed.
                   if ( m_bIsInventoryDB == false )
                   {
-                    m_drLocationMobile = (LocationMobileFilter)lvSearch.FocusedItem.Tag;
+                    m_drLocationMobile = (LocationMobileDataset.LocationMobileRow)lvSearch.FocusedItem.Tag;
                   }
                   else
                   {
-                    m_drLocation = (LocationFilter)lvSearch.FocusedItem.Tag;
+                    m_drLocation = (LocationDataset.LocationRow)lvSearch.FocusedItem.Tag;
                   }
                   base.OnApply();
                 }
@@ -102,7 +100,7 @@ namespace AssetDesk_Mobile
                     #region Shortname
                         DRARIRA.VelsaNia.Business.LocationMobileDataAdapter locationMobileSelectDataAdapter    = new DRARIRA.VelsaNia.Business.LocationMobileDataAdapter();
                         DRARIRA.VelsaNia.Business.Dataset.LocationMobileDataset locationMobileDataset           = new DRARIRA.VelsaNia.Business.Dataset.LocationMobileDataset();
-                        LocationMobileFilterAdapter locationMobileFilter                                    = new LocationMobileFilterAdapter();
+                        LocationMobileFilter locationMobileFilter                                    = new LocationMobileFilter();
 
                         // An empty box leaves ShortName unset, so the search runs without a name
                         // filter. Typed text is applied with UseExactSearch off.
@@ -195,7 +193,7 @@ namespace AssetDesk_Mobile
                     {
                         DRARIRA.VelsaNia.Business.LocationMobileDataAdapter locationMobileSelectDataAdapter    = new DRARIRA.VelsaNia.Business.LocationMobileDataAdapter();
                         DRARIRA.VelsaNia.Business.Dataset.LocationMobileDataset locationMobileDataset           = new DRARIRA.VelsaNia.Business.Dataset.LocationMobileDataset();
-                        LocationMobileFilterAdapter locationMobileFilter                                    = new LocationMobileFilterAdapter();
+                        LocationMobileFilter locationMobileFilter                                    = new LocationMobileFilter();
 
                         if (this.txtSearchText.Text != "")
                         {
@@ -218,7 +216,7 @@ namespace AssetDesk_Mobile
                             System.Data.DataRow[] newRow = locationMobileDataset.LocationMobile.Select("ShortName" + " = '" + txtSearchText.Text.Replace("'", "''") + "'");
                             if (newRow.Length == 1) // take first Inventory object
                             {
-                                m_drLocationMobile = (LocationMobileFilter)newRow[0];
+                                m_drLocationMobile = (LocationMobileDataset.LocationMobileRow)newRow[0];
                             }
                             else
                             {
@@ -237,7 +235,7 @@ namespace AssetDesk_Mobile
 
                         DRARIRA.VelsaNia.Business.LocationDataAdapter locationStorageSelectDataAdapter          = new DRARIRA.VelsaNia.Business.LocationDataAdapter();
                         DRARIRA.VelsaNia.Business.Dataset.LocationDataset locationStorageDataset                = new DRARIRA.VelsaNia.Business.Dataset.LocationDataset();
-                        LocationFilterAdapter locationStoragefilter                                         = new LocationFilterAdapter();
+                        LocationFilter locationStoragefilter                                         = new LocationFilter();
 
 
                         if (this.txtSearchText.Text != "")
@@ -258,7 +256,7 @@ namespace AssetDesk_Mobile
                             System.Data.DataRow[] newRow = locationStorageDataset.Location.Select("LocationName" + " = '" + txtSearchText.Text.Replace("'", "''") + "'");
                             if (newRow.Length == 1) // take first Inventory object
                             {
-                                m_drLocation = (LocationFilter)newRow[0];
+                                m_drLocation = (LocationDataset.LocationRow)newRow[0];
                             }
                             else
                             {
