@@ -80,8 +80,7 @@ namespace DRARIRA.VelsaNia.Business
             // over.
             m_oDataAdapter = new SqlCeDataAdapter();
 
-            SqlCeCommand oSelectSQL = new SqlCeCommand();
-            oSelectSQL = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand oSelectSQL = ADDataBase.DBConnection.CreateCommand();
             // Script names may be given with or without the extension. For example, "Devices"
             // becomes "Devices.sql", while "Devices.sql" stays as it is.
             if (strScriptFileName.IndexOf(".sql") == -1)

@@ -36,8 +36,7 @@ namespace DRARIRA.VelsaNia.Business
 		{  
             _adapter = new SqlCeDataAdapter();
 
-            SqlCeCommand cmdSelect = new SqlCeCommand();
-            cmdSelect = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdSelect = ADDataBase.DBConnection.CreateCommand();
             cmdSelect.CommandText = "SELECT BuildingID, BuildingName, LocationID FROM Building";
             _adapter.SelectCommand = cmdSelect;
 
@@ -66,8 +65,7 @@ namespace DRARIRA.VelsaNia.Business
  
 
 
-            SqlCeCommand cmdInsert = new SqlCeCommand();
-            cmdInsert = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdInsert = ADDataBase.DBConnection.CreateCommand();
             // The key comes from the row, so new Building rows must already carry their
             // BuildingID.
             cmdInsert.CommandText = "INSERT INTO Building (BuildingID, BuildingName, LocationID) VALUES (@BuildingID, @BuildingName, @LocationID)";
@@ -90,8 +88,7 @@ namespace DRARIRA.VelsaNia.Business
             paramInsert.Value = null; 
             _adapter.InsertCommand.Parameters.Add(paramInsert);
 
-            SqlCeCommand cmdDelete = new SqlCeCommand();
-            cmdDelete = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdDelete = ADDataBase.DBConnection.CreateCommand();
             cmdDelete.CommandText = "DELETE FROM Building WHERE BuildingID = @BuildingID";
             _adapter.DeleteCommand = cmdDelete;
 

@@ -55,8 +55,7 @@ namespace DRARIRA.VelsaNia.Business
         {
             _adapter = new SqlCeDataAdapter();
 
-            SqlCeCommand selectCmd = new SqlCeCommand();
-            selectCmd = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand selectCmd = ADDataBase.DBConnection.CreateCommand();
             selectCmd.CommandText = "SELECT BuildingMobileID, BuildingID, LocationMobileID, BuildingName, Description, IsNew FROM BuildingMobile";
             _adapter.SelectCommand = selectCmd;
 

@@ -41,8 +41,7 @@ namespace DRARIRA.VelsaNia.Business
 		private void InitAdapter()
 		{
 			_adapter = new SqlCeDataAdapter();
-			SqlCeCommand _command = new SqlCeCommand();
-			_command = ADDataBase.DBConnection.CreateCommand();
+			SqlCeCommand _command = ADDataBase.DBConnection.CreateCommand();
 			_command.CommandText = "SELECT CommercialDevDataMobileID, DeviceDataMobileID, InventoryNo, Description, Vendor, FinanceType, CostCenter, PurchaseDate, PurchasePrice, MonthlyCosts, WarrantyEnd, DeliveryNote FROM CommercialDevDataMobile";
 			_adapter.SelectCommand = _command;
 			_adapter.UpdateCommand = new SqlCeCommand();

@@ -34,8 +34,7 @@ namespace DRARIRA.VelsaNia.Business
 		void InitAdapter()
 		{
 			_adapter = new SqlCeDataAdapter();
-			SqlCeCommand cmd = new SqlCeCommand();
-			cmd = ADDataBase.DBConnection.CreateCommand();
+			SqlCeCommand cmd = ADDataBase.DBConnection.CreateCommand();
 			cmd.CommandText = "SELECT DeviceMobileID, DeviceTypeMobileID, LocationMobileID, "
 				+ "BuildingMobileID, FloorMobileID, RoomMobileID, DepartmentMobileID, EmployeeMobileID, DeviceID, DomainName, "
 				+ "Hostname, SerialNo, SerialNoChassis, MACAddress, Model, "

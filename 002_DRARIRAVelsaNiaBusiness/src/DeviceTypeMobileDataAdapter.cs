@@ -40,7 +40,6 @@ namespace DRARIRA.VelsaNia.Business
             SqlCeCommand cmdSql;
 
             // SelectCommand
-            cmdSql = new SqlCeCommand();
             cmdSql = ADDataBase.DBConnection.CreateCommand();
             cmdSql.CommandText = "SELECT DeviceTypeMobileID, DeviceTypeID, DeviceGroupMobileID, TypeName, IsNew FROM DeviceTypeMobile";
             _adapter.SelectCommand = cmdSql;

@@ -37,8 +37,7 @@ namespace DRARIRA.VelsaNia.Business
             _adapter = new SqlCeDataAdapter();
 
             // SelectCommand
-            SqlCeCommand _sqlSelectCommand = new SqlCeCommand();
-            _sqlSelectCommand = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand _sqlSelectCommand = ADDataBase.DBConnection.CreateCommand();
             _sqlSelectCommand.CommandText = "SELECT DomainsMobileID, DomainName FROM DomainsMobile";
 
             this._adapter.SelectCommand = _sqlSelectCommand;

@@ -53,8 +53,7 @@ namespace DRARIRA.VelsaNia.Business
 			
 			// Create SqlCommand used for selects
 			
-			SqlCeCommand cmdSelect = new SqlCeCommand();
-            cmdSelect = ADDataBase.DBConnection.CreateCommand();
+			SqlCeCommand cmdSelect = ADDataBase.DBConnection.CreateCommand();
           
             // Search appends its WHERE clause directly to this text. It must stay a plain SELECT
             // with no trailing clause.
@@ -105,8 +104,7 @@ namespace DRARIRA.VelsaNia.Business
 			param.Value = null;
 			_adapter.UpdateCommand.Parameters.Add(param);
 
-            SqlCeCommand cmdInsert = new SqlCeCommand();
-            cmdInsert = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdInsert = ADDataBase.DBConnection.CreateCommand();
 
 			// Unlike LocationMobile, EmployeeID is inserted from the row itself. The caller must
 			// set it before Store, and no key is read back after the insert.
@@ -148,8 +146,7 @@ namespace DRARIRA.VelsaNia.Business
 			param.Value = null;
 			_adapter.InsertCommand.Parameters.Add(param);
 
-            SqlCeCommand cmdDelete = new SqlCeCommand();
-            cmdDelete = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdDelete = ADDataBase.DBConnection.CreateCommand();
 
 			cmdDelete.CommandText = "DELETE FROM Employee WHERE EmployeeID = @EmployeeID";
 			_adapter.DeleteCommand = cmdDelete;

@@ -36,8 +36,7 @@ namespace DRARIRA.VelsaNia.Business
 		{  
             _adapter = new SqlCeDataAdapter();
 
-            SqlCeCommand cmdSelect = new SqlCeCommand();
-            cmdSelect = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdSelect = ADDataBase.DBConnection.CreateCommand();
             cmdSelect.CommandText = "SELECT EmployeeMobileID, EmployeeID, LocationMobileID, BuildingMobileID, FloorMobileID, RoomMobileID, DepartmentMobileID, Name, Prename, IsNew, IsSystemEntry FROM EmployeeMobile";
             _adapter.SelectCommand = cmdSelect;
 
@@ -104,8 +103,7 @@ namespace DRARIRA.VelsaNia.Business
 			_adapter.UpdateCommand.Parameters.Add(paramUpdate);
 
 
-            SqlCeCommand cmdInsert = new SqlCeCommand();
-            cmdInsert = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdInsert = ADDataBase.DBConnection.CreateCommand();
             // EmployeeMobileID is left out, so the database assigns it. The RowUpdated handler
             // then reads it back.
             cmdInsert.CommandText = "INSERT INTO EmployeeMobile (EmployeeID, LocationMobileID, BuildingMobileID, FloorMobileID, RoomMobileID, DepartmentMobileID, Name, Prename, IsNew, IsSystemEntry) VALUES (@EmployeeID, @LocationMobileID, @BuildingMobileID, @FloorMobileID, @RoomMobileID, @DepartmentMobileID, @Name, @Prename, @IsNew, @IsSystemEntry)";
@@ -162,8 +160,7 @@ namespace DRARIRA.VelsaNia.Business
             paramInsert.Value = null; 
             _adapter.InsertCommand.Parameters.Add(paramInsert);
 
-            SqlCeCommand cmdDelete = new SqlCeCommand();
-            cmdDelete = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdDelete = ADDataBase.DBConnection.CreateCommand();
             cmdDelete.CommandText = "DELETE FROM EmployeeMobile WHERE EmployeeMobileID = @EmployeeMobileID";
             _adapter.DeleteCommand = cmdDelete;
 

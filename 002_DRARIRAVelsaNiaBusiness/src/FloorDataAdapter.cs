@@ -54,8 +54,7 @@ namespace DRARIRA.VelsaNia.Business
         {
             _adapter = new SqlCeDataAdapter();
 
-            SqlCeCommand selectCmd = new SqlCeCommand();
-            selectCmd = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand selectCmd = ADDataBase.DBConnection.CreateCommand();
             selectCmd.CommandText = "SELECT FloorID, FloorName, LocationID, BuildingID FROM Floor";
             _adapter.SelectCommand = selectCmd;
 

@@ -42,8 +42,7 @@ namespace DRARIRA.VelsaNia.Business
         private void InitAdapter()
         {
             _adapter = new SqlCeDataAdapter();
-            SqlCeCommand cmd = new SqlCeCommand();
-            cmd = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmd = ADDataBase.DBConnection.CreateCommand();
             cmd.CommandText = "SELECT FloorMobileID, FloorID, LocationMobileID, BuildingMobileID, FloorName, Description, IsNew FROM FloorMobile";
             _adapter.SelectCommand = cmd;
 

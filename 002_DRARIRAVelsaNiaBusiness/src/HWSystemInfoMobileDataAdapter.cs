@@ -35,8 +35,7 @@ namespace DRARIRA.VelsaNia.Business
         {
             _adapter = new SqlCeDataAdapter();
 
-            SqlCeCommand cmd = new SqlCeCommand();
-            cmd = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmd = ADDataBase.DBConnection.CreateCommand();
 			// The select text ends without a WHERE, because Search appends one.
 			cmd.CommandText = "SELECT HWSystemInfoMobileID, DeviceDataMobileID, SystemManufacturer, ProductName, Version, SerialNo, UUID FROM HWSystemInfoMobile";
             _adapter.SelectCommand = cmd;

@@ -59,8 +59,7 @@ namespace DRARIRA.VelsaNia.Business
 
             // Create SqlCommand used for selects
 
-            SqlCeCommand cmdSelect = new SqlCeCommand();
-            cmdSelect = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdSelect = ADDataBase.DBConnection.CreateCommand();
 
             // Search appends its WHERE clause to this text. It must stay a plain SELECT with no
             // trailing clause.
@@ -97,8 +96,7 @@ namespace DRARIRA.VelsaNia.Business
             _adapter.UpdateCommand.Parameters.Add(param);
 
             
-            SqlCeCommand cmdInsert = new SqlCeCommand();
-            cmdInsert = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdInsert = ADDataBase.DBConnection.CreateCommand();
 
             // LocationMobileID is left out of the column list because the database assigns it.
             // _adapter_RowUpdated copies the new value back into the row.
@@ -120,8 +118,7 @@ namespace DRARIRA.VelsaNia.Business
             param.Value = null;
             _adapter.InsertCommand.Parameters.Add(param);
             
-            SqlCeCommand cmdDelete = new SqlCeCommand();
-            cmdDelete = ADDataBase.DBConnection.CreateCommand();
+            SqlCeCommand cmdDelete = ADDataBase.DBConnection.CreateCommand();
 
             cmdDelete.CommandText = "DELETE FROM LocationMobile WHERE LocationMobileID = @LocationMobileID";
             _adapter.DeleteCommand = cmdDelete;

@@ -46,8 +46,7 @@ namespace DRARIRA.VelsaNia.Business
 		{
 			_adapter = new System.Data.SqlServerCe.SqlCeDataAdapter();
 
-			System.Data.SqlServerCe.SqlCeCommand oSelect = new System.Data.SqlServerCe.SqlCeCommand();
-			oSelect = ADDataBase.DBConnection.CreateCommand();
+			System.Data.SqlServerCe.SqlCeCommand oSelect = ADDataBase.DBConnection.CreateCommand();
 			// Search appends its WHERE clause to this text, so it must end with the table name and
 			// carry no clause of its own.
 			oSelect.CommandText = "SELECT RoomID, RoomName, LocationID, BuildingID, FloorID FROM Room";
@@ -79,8 +78,7 @@ namespace DRARIRA.VelsaNia.Business
 			oUpdateParameter.Value = null;
 			_adapter.UpdateCommand.Parameters.Add(oUpdateParameter);
  
-			System.Data.SqlServerCe.SqlCeCommand oInsert = new System.Data.SqlServerCe.SqlCeCommand();
-			oInsert = ADDataBase.DBConnection.CreateCommand();
+			System.Data.SqlServerCe.SqlCeCommand oInsert = ADDataBase.DBConnection.CreateCommand();
 			// RoomID is inserted from the row itself, so every new row must have its RoomID set
 			// before Store is called.
 			oInsert.CommandText = "INSERT INTO Room (RoomID, RoomName, LocationID, BuildingID, FloorID) VALUES (@RoomID, @RoomName, @LocationID, @BuildingID, @FloorID)";
@@ -107,8 +105,7 @@ namespace DRARIRA.VelsaNia.Business
 			oInsertParameter.Value = null;
 			_adapter.InsertCommand.Parameters.Add(oInsertParameter);
  
-			System.Data.SqlServerCe.SqlCeCommand oDelete = new System.Data.SqlServerCe.SqlCeCommand();
-			oDelete = ADDataBase.DBConnection.CreateCommand();
+			System.Data.SqlServerCe.SqlCeCommand oDelete = ADDataBase.DBConnection.CreateCommand();
 			oDelete.CommandText = "DELETE FROM Room WHERE RoomID = @RoomID";
 			_adapter.DeleteCommand = oDelete;
 			System.Data.SqlServerCe.SqlCeParameter oDeleteParameter;

@@ -47,8 +47,7 @@ namespace DRARIRA.VelsaNia.Business
 		{
 			_adapter = new System.Data.SqlServerCe.SqlCeDataAdapter();
 
-			System.Data.SqlServerCe.SqlCeCommand oSelect = new System.Data.SqlServerCe.SqlCeCommand();
-			oSelect = ADDataBase.DBConnection.CreateCommand();
+			System.Data.SqlServerCe.SqlCeCommand oSelect = ADDataBase.DBConnection.CreateCommand();
 			// Search appends its WHERE clause to this text, so it must end with the table name and
 			// carry no clause of its own.
 			oSelect.CommandText = "SELECT SWProductMobileID, SWProductCatalogMobileID, DeviceDataMobileID, ProductKey, BuildNo, SerialNo, InstDir, InstDate, ProductID FROM SWProductMobile";
@@ -96,8 +95,7 @@ namespace DRARIRA.VelsaNia.Business
 			oUpdateParameter.Value = null;
 			_adapter.UpdateCommand.Parameters.Add(oUpdateParameter);
  
-			System.Data.SqlServerCe.SqlCeCommand oInsert = new System.Data.SqlServerCe.SqlCeCommand();
-			oInsert = ADDataBase.DBConnection.CreateCommand();
+			System.Data.SqlServerCe.SqlCeCommand oInsert = ADDataBase.DBConnection.CreateCommand();
 			// SWProductMobileID is left out, so the database assigns it. _adapter_RowUpdated then
 			// copies it back into the row.
 			oInsert.CommandText = "INSERT INTO SWProductMobile (SWProductCatalogMobileID, DeviceDataMobileID, ProductKey, BuildNo, SerialNo, InstDir, InstDate, ProductID) VALUES (@SWProductCatalogMobileID, @DeviceDataMobileID, @ProductKey, @BuildNo, @SerialNo, @InstDir, @InstDate, @ProductID)";
@@ -136,8 +134,7 @@ namespace DRARIRA.VelsaNia.Business
 			oInsertParameter.Value = null;
 			_adapter.InsertCommand.Parameters.Add(oInsertParameter);
  
-			System.Data.SqlServerCe.SqlCeCommand oDelete = new System.Data.SqlServerCe.SqlCeCommand();
-			oDelete = ADDataBase.DBConnection.CreateCommand();
+			System.Data.SqlServerCe.SqlCeCommand oDelete = ADDataBase.DBConnection.CreateCommand();
 			oDelete.CommandText = "DELETE FROM SWProductMobile WHERE SWProductMobileID = @SWProductMobileID";
 			_adapter.DeleteCommand = oDelete;
 			System.Data.SqlServerCe.SqlCeParameter oDeleteParameter;
