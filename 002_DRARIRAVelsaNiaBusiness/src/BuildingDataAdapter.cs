@@ -159,7 +159,7 @@ namespace DRARIRA.VelsaNia.Business
 						{
 							tempSQL += " WHERE ";
 						}
-						object temp = (object)oWhere[1];
+						object temp = oWhere[1];
 
 						// A DateTime value at or below the SQL minimum date counts as unset.
 						// Building has no date column, so this check never changes the query.

@@ -205,7 +205,7 @@ namespace DRARIRA.VelsaNia.Business
 						{
 							lwhere += " WHERE ";
 						}
-						o = (object)oo[1];
+						o = oo[1];
 						if(o is System.DateTime)
 						{
 							// A DateTime counts as set only when later than the SQL minimum date,

@@ -255,7 +255,7 @@ namespace DRARIRA.VelsaNia.Business
 						{
 							tempSQL += " WHERE ";
 						}
-						object temp = (object)oWhere[1];
+						object temp = oWhere[1];
 
 						// A DateTime at or below the SQL minimum date counts as unset. No column
 						// here is a date, so in practice every non-null value is added.
