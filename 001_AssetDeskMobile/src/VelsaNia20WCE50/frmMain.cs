@@ -92,59 +92,59 @@ namespace VelsaNia20WCE50
 
         /// <summary>
         /// Exports the collected data to Export.xml. In stock-check mode the user is first asked
-        /// about unfinished rooms. flag is true while the normal menu is shown; flag2 records that
-        /// the export question was already asked.
+        /// about unfinished rooms. bMenuVisible is true while the normal menu is shown;
+        /// bExportAsked records that the export question was already asked.
         /// </summary>
         private void btnExportData_Click(object sender, EventArgs e)
         {
-            DialogResult result2 = DialogResult.None;
-            DialogResult result3 = DialogResult.None;
-            bool flag = true;
-            bool flag2 = false;
+            DialogResult dlgResultUnfinishedRooms = DialogResult.None;
+            DialogResult dlgResultExport = DialogResult.None;
+            bool bMenuVisible = true;
+            bool bExportAsked = false;
             try
             {
-                decimal num2;
-                SizeF ef;
-                VelsaNiaExport export;
-                bool flag3;
-                SizeF ef2;
+                decimal decScaleFactor;
+                SizeF sizeDpiCheck;
+                VelsaNiaExport oVelsaNiaExport;
+                bool bExported;
+                SizeF sizeDpi;
                 if (Settings.IsStockCheck)
                 {
-                    RoomMobileDataAdapter adapter = new RoomMobileDataAdapter();
-                    RoomMobileDataset properties = new RoomMobileDataset();
-                    RoomMobileFilter filter = new RoomMobileFilter();
-                    BasicSelectDataAdapter adapter2 = new BasicSelectDataAdapter();
-                    UnfinishedInventoryRoomDataSet dataSet = new UnfinishedInventoryRoomDataSet();
-                    REPORT_Filter filter2 = new REPORT_Filter();
-                    adapter2.Search(dataSet, filter2, "UnfinishedInventoryRoom.sql");
-                    if (dataSet.UnfinishedInventoryRoom.Count > 0)
+                    RoomMobileDataAdapter daRoomMobile = new RoomMobileDataAdapter();
+                    RoomMobileDataset dsRoomMobile = new RoomMobileDataset();
+                    RoomMobileFilter fRoomMobile = new RoomMobileFilter();
+                    BasicSelectDataAdapter daBasicSelect = new BasicSelectDataAdapter();
+                    UnfinishedInventoryRoomDataSet dsUnfinishedInventoryRoom = new UnfinishedInventoryRoomDataSet();
+                    REPORT_Filter fReport = new REPORT_Filter();
+                    daBasicSelect.Search(dsUnfinishedInventoryRoom, fReport, "UnfinishedInventoryRoom.sql");
+                    if (dsUnfinishedInventoryRoom.UnfinishedInventoryRoom.Count > 0)
                     {
                         // Cancel aborts the export. Yes leaves the unfinished rooms unchanged. No
                         // sets each unfinished room's status to 2 before exporting.
-                        result2 = MessageBox.Show(VelsaNia.MsgBoxUnfinishedInventoryRoom, Settings.VelsaNiaCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-                        if (result2 == DialogResult.Cancel)
+                        dlgResultUnfinishedRooms = MessageBox.Show(VelsaNia.MsgBoxUnfinishedInventoryRoom, Settings.VelsaNiaCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                        if (dlgResultUnfinishedRooms == DialogResult.Cancel)
                         {
                             return;
                         }
-                        result3 = MessageBox.Show(VelsaNia.MsgBoxExportData, Settings.VelsaNiaCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-                        flag2 = true;
+                        dlgResultExport = MessageBox.Show(VelsaNia.MsgBoxExportData, Settings.VelsaNiaCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                        bExportAsked = true;
                         // Declining the export here returns before the menu is hidden, so
                         // nothing is changed or written.
-                        if (result3 != DialogResult.Yes)
+                        if (dlgResultExport != DialogResult.Yes)
                         {
                             return;
                         }
                         // Wait layout: the license label grows to 32 px times the scale factor,
                         // and all menu controls are hidden while work runs.
-                        num2 = 1M;
+                        decScaleFactor = 1M;
                         base.AutoScaleMode = AutoScaleMode.Dpi;
-                        ef = base.AutoScaleDimensions;
-                        if (ef.Height != 96f)
+                        sizeDpiCheck = base.AutoScaleDimensions;
+                        if (sizeDpiCheck.Height != 96f)
                         {
-                            ef2 = base.AutoScaleDimensions;
-                            num2 = Convert.ToDecimal((float) (((float) ef2.Height) / 100f));
+                            sizeDpi = base.AutoScaleDimensions;
+                            decScaleFactor = Convert.ToDecimal((float) (((float) sizeDpi.Height) / 100f));
                         }
-                        this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(32M * num2)));
+                        this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(32M * decScaleFactor)));
                         this.lblChooseApplication.Visible = false;
                         this.lblChooseEmployee.Visible = false;
                         this.cbEmployee.Visible = false;
@@ -159,29 +159,29 @@ namespace VelsaNia20WCE50
                         this.lblExecuteInfo.Visible = true;
                         this.lblPleaseWait.Visible = true;
                         this.SetMouseWait();
-                        flag = false;
-                        if (result2 != DialogResult.Yes)
+                        bMenuVisible = false;
+                        if (dlgResultUnfinishedRooms != DialogResult.Yes)
                         {
-                            foreach (UnfinishedInventoryRoomDataSet.UnfinishedInventoryRoomRow current in dataSet.UnfinishedInventoryRoom)
+                            foreach (UnfinishedInventoryRoomDataSet.UnfinishedInventoryRoomRow drUnfinishedInventoryRoom in dsUnfinishedInventoryRoom.UnfinishedInventoryRoom)
                             {
-                                filter.Reset();
-                                filter.RoomMobileID = current.RoomMobileID;
-                                adapter.Search(properties, filter);
-                                foreach (RoomMobileDataset.RoomMobileRow row2 in properties.RoomMobile)
+                                fRoomMobile.Reset();
+                                fRoomMobile.RoomMobileID = drUnfinishedInventoryRoom.RoomMobileID;
+                                daRoomMobile.Search(dsRoomMobile, fRoomMobile);
+                                foreach (RoomMobileDataset.RoomMobileRow drRoomMobile in dsRoomMobile.RoomMobile)
                                 {
-                                    row2.StatusID = (int)TypeOfRoomStatus.Ready;
+                                    drRoomMobile.StatusID = (int)TypeOfRoomStatus.Ready;
                                 }
-                                adapter.Store(properties);
+                                daRoomMobile.Store(dsRoomMobile);
                             }
                         }
                     }
                 }
                 // Asks about the export only if the unfinished-room branch did not already ask.
-                if (!flag2)
+                if (!bExportAsked)
                 {
-                    result3 = MessageBox.Show(VelsaNia.MsgBoxExportData, Settings.VelsaNiaCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                    dlgResultExport = MessageBox.Show(VelsaNia.MsgBoxExportData, Settings.VelsaNiaCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 }
-                if (result3 == DialogResult.Yes)
+                if (dlgResultExport == DialogResult.Yes)
                 {
                     this.lblExecuteInfo.Text = VelsaNia.EventExportData;
                     Application.DoEvents();
@@ -189,17 +189,17 @@ namespace VelsaNia20WCE50
                     {
                         // Switches to the wait layout only if the stock-check branch has not
                         // already done so.
-                        if (flag)
+                        if (bMenuVisible)
                         {
-                            num2 = 1M;
+                            decScaleFactor = 1M;
                             base.AutoScaleMode = AutoScaleMode.Dpi;
-                            ef = base.AutoScaleDimensions;
-                            if (ef.Height != 96f)
+                            sizeDpiCheck = base.AutoScaleDimensions;
+                            if (sizeDpiCheck.Height != 96f)
                             {
-                                ef2 = base.AutoScaleDimensions;
-                                num2 = Convert.ToDecimal((float) (((float) ef2.Height) / 100f));
+                                sizeDpi = base.AutoScaleDimensions;
+                                decScaleFactor = Convert.ToDecimal((float) (((float) sizeDpi.Height) / 100f));
                             }
-                            this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(32M * num2)));
+                            this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(32M * decScaleFactor)));
                             this.lblChooseApplication.Visible = false;
                             this.lblChooseEmployee.Visible = false;
                             this.cbEmployee.Visible = false;
@@ -214,22 +214,22 @@ namespace VelsaNia20WCE50
                             this.lblExecuteInfo.Visible = true;
                             this.lblPleaseWait.Visible = true;
                             this.SetMouseWait();
-                            flag = false;
+                            bMenuVisible = false;
                         }
-                        export = new VelsaNiaExport();
-                        export.OnProgressBarRefresh += new PROGRESSBAR_RefreshEventHandler(this.OnProgressBar);
-                        flag3 = false;
+                        oVelsaNiaExport = new VelsaNiaExport();
+                        oVelsaNiaExport.OnProgressBarRefresh += new PROGRESSBAR_RefreshEventHandler(this.OnProgressBar);
+                        bExported = false;
                         // A build number of 0 writes to the application folder; any other value
                         // writes to its data subfolder.
                         if (Settings.ADManagerBuildNo == 0)
                         {
-                            flag3 = export.XMLExport(STRFunct._AppPath() + @"\", "Export.xml");
+                            bExported = oVelsaNiaExport.XMLExport(STRFunct._AppPath() + @"\", "Export.xml");
                         }
                         else
                         {
-                            flag3 = export.XMLExport(STRFunct._AppPath() + @"\data\", "Export.xml");
+                            bExported = oVelsaNiaExport.XMLExport(STRFunct._AppPath() + @"\data\", "Export.xml");
                         }
-                        if (flag3)
+                        if (bExported)
                         {
                             MessageBox.Show(VelsaNia.MsgBoxExportDataSuccessful, Settings.VelsaNiaCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                         }
@@ -241,18 +241,18 @@ namespace VelsaNia20WCE50
                 }
                 // Restores the menu layout with the label back at 16 px scaled, whenever the wait
                 // layout was shown.
-                if (!flag)
+                if (!bMenuVisible)
                 {
                     this.pnlFillButtonsFillTop.Visible = false;
-                    num2 = 1M;
+                    decScaleFactor = 1M;
                     base.AutoScaleMode = AutoScaleMode.Dpi;
-                    ef = base.AutoScaleDimensions;
-                    if (ef.Height != 96f)
+                    sizeDpiCheck = base.AutoScaleDimensions;
+                    if (sizeDpiCheck.Height != 96f)
                     {
-                        ef2 = base.AutoScaleDimensions;
-                        num2 = Convert.ToDecimal((float) (((float) ef2.Height) / 100f));
+                        sizeDpi = base.AutoScaleDimensions;
+                        decScaleFactor = Convert.ToDecimal((float) (((float) sizeDpi.Height) / 100f));
                     }
-                    this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(16M * num2)));
+                    this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(16M * decScaleFactor)));
                     this.lblExecuteInfo.Visible = false;
                     this.lblExecuteInfoSub.Visible = false;
                     this.lblPleaseWait.Visible = false;
@@ -266,7 +266,7 @@ namespace VelsaNia20WCE50
                     this.btnStockCheck.Visible = true;
                     this.btnInventoryOverview.Visible = true;
                     this.SetMouseReady();
-                    flag = true;
+                    bMenuVisible = true;
                 }
             }
             catch (Exception exception2)
