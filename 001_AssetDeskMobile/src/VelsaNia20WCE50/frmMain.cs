@@ -436,15 +436,15 @@ namespace VelsaNia20WCE50
         /// </summary>
         private void frmMain_Load(object sender, EventArgs e)
         {
-            decimal num = 1M;
+            decimal decScaleFactor = 1M;
             base.AutoScaleMode = AutoScaleMode.Dpi;
             SizeF autoScaleDimensions = base.AutoScaleDimensions;
             if (autoScaleDimensions.Height != 96f)
             {
                 autoScaleDimensions = base.AutoScaleDimensions;
-                num = Convert.ToDecimal((float) (((float) autoScaleDimensions.Height) / 100f));
+                decScaleFactor = Convert.ToDecimal((float) (((float) autoScaleDimensions.Height) / 100f));
             }
-            this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(32M * num)));
+            this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(32M * decScaleFactor)));
             this.lblChooseApplication.Visible = false;
             this.lblChooseEmployee.Visible = false;
             this.cbEmployee.Visible = false;
