@@ -770,7 +770,7 @@ namespace VelsaNia20WCE50
             // started.
             if ((iCurrentValue >= 5) && (this.m_iMaxDeviceValue > 0))
             {
-                bool flag = false;
+                bool bRefreshLabel = false;
                 // Above 50 items the label is refreshed only on even counts, which halves the
                 // redraw and DoEvents cost on long imports. The check below still refreshes every
                 // item within the last 50.
@@ -778,61 +778,61 @@ namespace VelsaNia20WCE50
                 {
                     if (STRFunct._Mod(iCurrentValue, 2) == 0)
                     {
-                        flag = true;
+                        bRefreshLabel = true;
                     }
                 }
                 else
                 {
-                    flag = true;
+                    bRefreshLabel = true;
                 }
-                if (!flag && ((this.m_iMaxDeviceValue - iCurrentValue) <= 50))
+                if (!bRefreshLabel && ((this.m_iMaxDeviceValue - iCurrentValue) <= 50))
                 {
-                    flag = true;
+                    bRefreshLabel = true;
                 }
-                if (flag)
+                if (bRefreshLabel)
                 {
                     // Worked example: 20,000 ms elapsed after 10 of 100 items gives 2,000 ms per
                     // item times 90 left, so 180,000 ms or 180 s.
-                    TimeSpan span = DateTime.Now - this.m_dtStartDate;
-                    double num = (span.TotalMilliseconds / ((double) iCurrentValue)) * (this.m_iMaxDeviceValue - iCurrentValue);
-                    double num2 = num / 1000.0;
-                    int num3 = (int) (num / 1000.0);
+                    TimeSpan tsElapsed = DateTime.Now - this.m_dtStartDate;
+                    double dblRemainingMs = (tsElapsed.TotalMilliseconds / ((double) iCurrentValue)) * (this.m_iMaxDeviceValue - iCurrentValue);
+                    double dblRemainingSeconds = dblRemainingMs / 1000.0;
+                    int iSeconds = (int) (dblRemainingMs / 1000.0);
                     // Adding 10 s before splitting into minutes and tens of seconds rounds the
                     // seconds up to the next ten. For 180 s this gives 190, so 3 minutes and 10 s
                     // remain, shown as "< 3 min 10 s".
-                    num3 += 10;
-                    int num4 = (int) (num2 / 60.0);
-                    num3 -= num4 * 60;
+                    iSeconds += 10;
+                    int iMinutes = (int) (dblRemainingSeconds / 60.0);
+                    iSeconds -= iMinutes * 60;
                     this.lblExecuteInfoSub.Text = VelsaNia.EventEstimatedRemainingDuration;
-                    // After this division num3 holds tens of seconds, from 1 to 6. A value of 6
+                    // After this division iSeconds holds tens of seconds, from 1 to 6. A value of 6
                     // comes from rounding 51 to 59 s up and is carried into a whole minute instead
                     // of printed as 60 s.
-                    num3 /= 10;
-                    if (num4 >= 1)
+                    iSeconds /= 10;
+                    if (iMinutes >= 1)
                     {
-                        if (num3 == 6)
+                        if (iSeconds == 6)
                         {
-                            num4++;
+                            iMinutes++;
                         }
-                        if (num4 > 1)
+                        if (iMinutes > 1)
                         {
-                            this.lblExecuteInfoSub.Text = this.lblExecuteInfoSub.Text + " < " + num4.ToString() + " " + VelsaNia.Minutes;
+                            this.lblExecuteInfoSub.Text = this.lblExecuteInfoSub.Text + " < " + iMinutes.ToString() + " " + VelsaNia.Minutes;
                         }
-                        else if (num4 == 1)
+                        else if (iMinutes == 1)
                         {
-                            this.lblExecuteInfoSub.Text = this.lblExecuteInfoSub.Text + " < " + num4.ToString() + " " + VelsaNia.Minute;
+                            this.lblExecuteInfoSub.Text = this.lblExecuteInfoSub.Text + " < " + iMinutes.ToString() + " " + VelsaNia.Minute;
                         }
-                        if ((num3 >= 1) && (num3 < 6))
+                        if ((iSeconds >= 1) && (iSeconds < 6))
                         {
-                            this.lblExecuteInfoSub.Text = this.lblExecuteInfoSub.Text + " " + (num3 * 10).ToString() + " " + VelsaNia.Seconds;
+                            this.lblExecuteInfoSub.Text = this.lblExecuteInfoSub.Text + " " + (iSeconds * 10).ToString() + " " + VelsaNia.Seconds;
                         }
                     }
-                    else if (num3 >= 1)
+                    else if (iSeconds >= 1)
                     {
                         // Under a minute only the seconds are shown. For example, 55 s rounds to
-                        // 65, then to 6, giving "< 60 s". Under 1 s, num3 is 1, which shows "< 10
-                        // s".
-                        this.lblExecuteInfoSub.Text = this.lblExecuteInfoSub.Text + " < " + (num3 * 10).ToString() + " " + VelsaNia.Seconds;
+                        // 65, then to 6, giving "< 60 s". Under 1 s, iSeconds is 1, which shows
+                        // "< 10 s".
+                        this.lblExecuteInfoSub.Text = this.lblExecuteInfoSub.Text + " < " + (iSeconds * 10).ToString() + " " + VelsaNia.Seconds;
                     }
                     if (!this.lblExecuteInfoSub.Visible)
                     {
