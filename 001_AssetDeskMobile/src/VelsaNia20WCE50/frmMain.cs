@@ -921,7 +921,7 @@ namespace VelsaNia20WCE50
         /// </summary>
         private void timerStart_Tick(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool bClosing = false;
             this.timerStart.Enabled = false;
             int empMobile = 0;
             string strErrorMsg = "";
@@ -944,7 +944,7 @@ namespace VelsaNia20WCE50
                     MessageBox.Show(VelsaNia.MsgBoxDBConnectError + " " + strErrorMsg, Settings.VelsaNiaCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
                     // Marks that the form is closing, so the finally block does not rebuild the
                     // main layout on a closed form.
-                    flag = true;
+                    bClosing = true;
                     base.Close();
                     return;
                 }
@@ -968,12 +968,12 @@ namespace VelsaNia20WCE50
                     this.lblExecuteInfo.Text = "";
                     this.lblExecuteInfoSub.Text = "";
                     Application.DoEvents();
-                    VelsaNiaImport import = new VelsaNiaImport();
-                    import.OnSetMaxDeviceValue += new FRMMAIN_SetValueEventHandler(this.OnSetMaxDeviceValue);
-                    import.OnSetCurrentDeviceValue += new FRMMAIN_SetValueEventHandler(this.OnSetCurrentDeviceValue);
-                    import.OnProgressBarRefresh += new PROGRESSBAR_RefreshEventHandler(this.OnProgressBar);
-                    import.OnProgressLabelRefresh += new PROGRESSLABEL_RefreshEventHandler(this.OnProgressLabel);
-                    import.XMLImport(files, false);
+                    VelsaNiaImport oVelsaNiaImport = new VelsaNiaImport();
+                    oVelsaNiaImport.OnSetMaxDeviceValue += new FRMMAIN_SetValueEventHandler(this.OnSetMaxDeviceValue);
+                    oVelsaNiaImport.OnSetCurrentDeviceValue += new FRMMAIN_SetValueEventHandler(this.OnSetCurrentDeviceValue);
+                    oVelsaNiaImport.OnProgressBarRefresh += new PROGRESSBAR_RefreshEventHandler(this.OnProgressBar);
+                    oVelsaNiaImport.OnProgressLabelRefresh += new PROGRESSLABEL_RefreshEventHandler(this.OnProgressLabel);
+                    oVelsaNiaImport.XMLImport(files, false);
                     this.lblExecuteInfo.Text = "";
                     this.lblExecuteInfoSub.Text = "";
                     Application.DoEvents();
@@ -997,12 +997,12 @@ namespace VelsaNia20WCE50
                     this.lblExecuteInfo.Text = "";
                     this.lblExecuteInfoSub.Text = "";
                     Application.DoEvents();
-                    VelsaNiaImport import2 = new VelsaNiaImport();
-                    import2.OnSetMaxDeviceValue += new FRMMAIN_SetValueEventHandler(this.OnSetMaxDeviceValue);
-                    import2.OnSetCurrentDeviceValue += new FRMMAIN_SetValueEventHandler(this.OnSetCurrentDeviceValue);
-                    import2.OnProgressBarRefresh += new PROGRESSBAR_RefreshEventHandler(this.OnProgressBar);
-                    import2.OnProgressLabelRefresh += new PROGRESSLABEL_RefreshEventHandler(this.OnProgressLabel);
-                    import2.XMLImport(files, true);
+                    VelsaNiaImport oInvDBImport = new VelsaNiaImport();
+                    oInvDBImport.OnSetMaxDeviceValue += new FRMMAIN_SetValueEventHandler(this.OnSetMaxDeviceValue);
+                    oInvDBImport.OnSetCurrentDeviceValue += new FRMMAIN_SetValueEventHandler(this.OnSetCurrentDeviceValue);
+                    oInvDBImport.OnProgressBarRefresh += new PROGRESSBAR_RefreshEventHandler(this.OnProgressBar);
+                    oInvDBImport.OnProgressLabelRefresh += new PROGRESSLABEL_RefreshEventHandler(this.OnProgressLabel);
+                    oInvDBImport.XMLImport(files, true);
                     this.lblExecuteInfo.Text = "";
                     this.lblExecuteInfoSub.Text = "";
                     Application.DoEvents();
@@ -1015,48 +1015,48 @@ namespace VelsaNia20WCE50
                 // Signature turns it on. With no rows the app stays in first-collection mode and
                 // no employee is preselected.
                 Settings.IsStockCheck = false;
-                ActiveMobileDataAdapter adapter = new ActiveMobileDataAdapter();
-                ActiveMobileDataset dataset = new ActiveMobileDataset();
-                ActiveMobileFilter filter = new ActiveMobileFilter();
-                adapter.Search(dataset, filter);
-                if (dataset.ActiveMobile.Count > 0)
+                ActiveMobileDataAdapter daActiveMobile = new ActiveMobileDataAdapter();
+                ActiveMobileDataset dsActiveMobile = new ActiveMobileDataset();
+                ActiveMobileFilter fActiveMobile = new ActiveMobileFilter();
+                daActiveMobile.Search(dsActiveMobile, fActiveMobile);
+                if (dsActiveMobile.ActiveMobile.Count > 0)
                 {
-                    ActiveMobileDataset.ActiveMobileRow row = dataset.ActiveMobile[0];
-                    if (row.Signature != 0)
+                    ActiveMobileDataset.ActiveMobileRow drActiveMobile = dsActiveMobile.ActiveMobile[0];
+                    if (drActiveMobile.Signature != 0)
                     {
                         Settings.IsStockCheck = true;
                     }
-                    empMobile = row.EmployeeID;
+                    empMobile = drActiveMobile.EmployeeID;
                 }
-                DeviceTypeMobileDataAdapter adapter2 = new DeviceTypeMobileDataAdapter();
-                DeviceTypeMobileDataset dataset2 = new DeviceTypeMobileDataset();
-                DeviceTypeMobileFilter filter2 = new DeviceTypeMobileFilter();
+                DeviceTypeMobileDataAdapter daDeviceTypeMobile = new DeviceTypeMobileDataAdapter();
+                DeviceTypeMobileDataset dsDeviceTypeMobile = new DeviceTypeMobileDataset();
+                DeviceTypeMobileFilter fDeviceTypeMobile = new DeviceTypeMobileFilter();
                 // Looks up the ID of the device type named "PC". If no such row exists, the
                 // setting keeps its previous value.
-                filter2.TypeName = "PC";
-                adapter2.Search(dataset2, filter2);
-                if (dataset2.DeviceTypeMobile.Count > 0)
+                fDeviceTypeMobile.TypeName = "PC";
+                daDeviceTypeMobile.Search(dsDeviceTypeMobile, fDeviceTypeMobile);
+                if (dsDeviceTypeMobile.DeviceTypeMobile.Count > 0)
                 {
-                    Settings.DeviceTypeMobileIDPC = dataset2.DeviceTypeMobile[0].DeviceTypeMobileID;
+                    Settings.DeviceTypeMobileIDPC = dsDeviceTypeMobile.DeviceTypeMobile[0].DeviceTypeMobileID;
                 }
-                DBVersionMobileDataAdapter adapter3 = new DBVersionMobileDataAdapter();
-                DBVersionMobileDataset dataset3 = new DBVersionMobileDataset();
-                DBVersionMobileFilter filter3 = new DBVersionMobileFilter();
-                adapter3.Search(dataset3, filter3);
-                if (dataset3.DBVersionMobile.Count > 0)
+                DBVersionMobileDataAdapter daDBVersionMobile = new DBVersionMobileDataAdapter();
+                DBVersionMobileDataset dsDBVersionMobile = new DBVersionMobileDataset();
+                DBVersionMobileFilter fDBVersionMobile = new DBVersionMobileFilter();
+                daDBVersionMobile.Search(dsDBVersionMobile, fDBVersionMobile);
+                if (dsDBVersionMobile.DBVersionMobile.Count > 0)
                 {
-                    DBVersionMobileDataset.DBVersionMobileRow row2 = dataset3.DBVersionMobile[0];
+                    DBVersionMobileDataset.DBVersionMobileRow drDBVersionMobile = dsDBVersionMobile.DBVersionMobile[0];
                     // An empty currency code in the database leaves the currency setting
                     // unchanged.
-                    if (row2.CurrencyCode != "")
+                    if (drDBVersionMobile.CurrencyCode != "")
                     {
-                        Settings.CurrencyCode = row2.CurrencyCode;
+                        Settings.CurrencyCode = drDBVersionMobile.CurrencyCode;
                     }
                     // The build number decides the export folder in btnExportData_Click: 0 writes
                     // to the application folder, and any other value writes to its data subfolder.
-                    if (!row2.IsADManagerBuildNoNull())
+                    if (!drDBVersionMobile.IsADManagerBuildNoNull())
                     {
-                        Settings.ADManagerBuildNo = row2.ADManagerBuildNo;
+                        Settings.ADManagerBuildNo = drDBVersionMobile.ADManagerBuildNo;
                     }
                 }
             }
@@ -1069,20 +1069,20 @@ namespace VelsaNia20WCE50
                 // Restores the normal menu even after an error was logged, so the user can still
                 // work. This is skipped only when the database failed to open and the form is
                 // closing.
-                if (!flag)
+                if (!bClosing)
                 {
                     // Scale factor: at 96 dpi it stays 1. Otherwise it is the height divided by
                     // 100, so 192 gives 1.92, and the 16 px label becomes Math.Round(30.72), which
                     // is 31.
-                    decimal num = 1M;
+                    decimal decScaleFactor = 1M;
                     base.AutoScaleMode = AutoScaleMode.Dpi;
                     SizeF autoScaleDimensions = base.AutoScaleDimensions;
                     if (autoScaleDimensions.Height != 96f)
                     {
                         autoScaleDimensions = base.AutoScaleDimensions;
-                        num = Convert.ToDecimal((float)(((float)autoScaleDimensions.Height) / 100f));
+                        decScaleFactor = Convert.ToDecimal((float)(((float)autoScaleDimensions.Height) / 100f));
                     }
-                    this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(16M * num)));
+                    this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(16M * decScaleFactor)));
                     this.lblExecuteInfo.Visible = false;
                     this.lblExecuteInfoSub.Visible = false;
                     this.lblPleaseWait.Visible = false;
