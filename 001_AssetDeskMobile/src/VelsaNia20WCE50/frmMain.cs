@@ -142,9 +142,9 @@ namespace VelsaNia20WCE50
                         if (sizeDpiCheck.Height != 96f)
                         {
                             sizeDpi = base.AutoScaleDimensions;
-                            decScaleFactor = Convert.ToDecimal((float) (((float) sizeDpi.Height) / 100f));
+                            decScaleFactor = Convert.ToDecimal(sizeDpi.Height / 100f);
                         }
-                        this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(32M * decScaleFactor)));
+                        this.lblLicense.Height = Convert.ToInt32(Math.Round(32M * decScaleFactor));
                         this.lblChooseApplication.Visible = false;
                         this.lblChooseEmployee.Visible = false;
                         this.cbEmployee.Visible = false;
@@ -197,9 +197,9 @@ namespace VelsaNia20WCE50
                             if (sizeDpiCheck.Height != 96f)
                             {
                                 sizeDpi = base.AutoScaleDimensions;
-                                decScaleFactor = Convert.ToDecimal((float) (((float) sizeDpi.Height) / 100f));
+                                decScaleFactor = Convert.ToDecimal(sizeDpi.Height / 100f);
                             }
-                            this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(32M * decScaleFactor)));
+                            this.lblLicense.Height = Convert.ToInt32(Math.Round(32M * decScaleFactor));
                             this.lblChooseApplication.Visible = false;
                             this.lblChooseEmployee.Visible = false;
                             this.cbEmployee.Visible = false;
@@ -250,9 +250,9 @@ namespace VelsaNia20WCE50
                     if (sizeDpiCheck.Height != 96f)
                     {
                         sizeDpi = base.AutoScaleDimensions;
-                        decScaleFactor = Convert.ToDecimal((float) (((float) sizeDpi.Height) / 100f));
+                        decScaleFactor = Convert.ToDecimal(sizeDpi.Height / 100f);
                     }
-                    this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(16M * decScaleFactor)));
+                    this.lblLicense.Height = Convert.ToInt32(Math.Round(16M * decScaleFactor));
                     this.lblExecuteInfo.Visible = false;
                     this.lblExecuteInfoSub.Visible = false;
                     this.lblPleaseWait.Visible = false;
@@ -442,9 +442,9 @@ namespace VelsaNia20WCE50
             if (autoScaleDimensions.Height != 96f)
             {
                 autoScaleDimensions = base.AutoScaleDimensions;
-                decScaleFactor = Convert.ToDecimal((float) (((float) autoScaleDimensions.Height) / 100f));
+                decScaleFactor = Convert.ToDecimal(autoScaleDimensions.Height / 100f);
             }
-            this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(32M * decScaleFactor)));
+            this.lblLicense.Height = Convert.ToInt32(Math.Round(32M * decScaleFactor));
             this.lblChooseApplication.Visible = false;
             this.lblChooseEmployee.Visible = false;
             this.cbEmployee.Visible = false;
@@ -794,7 +794,7 @@ namespace VelsaNia20WCE50
                     // Worked example: 20,000 ms elapsed after 10 of 100 items gives 2,000 ms per
                     // item times 90 left, so 180,000 ms or 180 s.
                     TimeSpan tsElapsed = DateTime.Now - this.m_dtStartDate;
-                    double dblRemainingMs = (tsElapsed.TotalMilliseconds / ((double) iCurrentValue)) * (this.m_iMaxDeviceValue - iCurrentValue);
+                    double dblRemainingMs = (tsElapsed.TotalMilliseconds / iCurrentValue) * (this.m_iMaxDeviceValue - iCurrentValue);
                     double dblRemainingSeconds = dblRemainingMs / 1000.0;
                     int iSeconds = (int) (dblRemainingMs / 1000.0);
                     // Adding 10 s before splitting into minutes and tens of seconds rounds the
@@ -1080,9 +1080,9 @@ namespace VelsaNia20WCE50
                     if (autoScaleDimensions.Height != 96f)
                     {
                         autoScaleDimensions = base.AutoScaleDimensions;
-                        decScaleFactor = Convert.ToDecimal((float)(((float)autoScaleDimensions.Height) / 100f));
+                        decScaleFactor = Convert.ToDecimal(autoScaleDimensions.Height / 100f);
                     }
-                    this.lblLicense.Height = Convert.ToInt32(Math.Round((decimal)(16M * decScaleFactor)));
+                    this.lblLicense.Height = Convert.ToInt32(Math.Round(16M * decScaleFactor));
                     this.lblExecuteInfo.Visible = false;
                     this.lblExecuteInfoSub.Visible = false;
                     this.lblPleaseWait.Visible = false;
