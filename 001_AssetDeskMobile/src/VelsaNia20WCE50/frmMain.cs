@@ -923,7 +923,7 @@ namespace VelsaNia20WCE50
         {
             bool bClosing = false;
             this.timerStart.Enabled = false;
-            int empMobile = 0;
+            int iEmployeeID = 0;
             string strErrorMsg = "";
             try
             {
@@ -1026,7 +1026,7 @@ namespace VelsaNia20WCE50
                     {
                         Settings.IsStockCheck = true;
                     }
-                    empMobile = drActiveMobile.EmployeeID;
+                    iEmployeeID = drActiveMobile.EmployeeID;
                 }
                 DeviceTypeMobileDataAdapter daDeviceTypeMobile = new DeviceTypeMobileDataAdapter();
                 DeviceTypeMobileDataset dsDeviceTypeMobile = new DeviceTypeMobileDataset();
@@ -1098,7 +1098,7 @@ namespace VelsaNia20WCE50
                     this.btnInventoryOverview.Visible = true;
                     // Fills the employee list and the index-to-ID table, passing the employee from
                     // the active record for preselection.
-                    MasterDataFunct.FillcbEmployeeMain(this.cbEmployee, ref this.m_htEmployeeMobileID, empMobile);
+                    MasterDataFunct.FillcbEmployeeMain(this.cbEmployee, ref this.m_htEmployeeMobileID, iEmployeeID);
                     this.SetMouseReady();
                 }
             }
