@@ -234,8 +234,6 @@ namespace DRARIRA.VelsaNia.Business {
 						}
 							
 						
-						if (!bProperty)
-							strSelectWhere = strBefore;
 						if (bProperty)
 						{
 							switch(((string)spalte[0]))
@@ -263,14 +261,12 @@ namespace DRARIRA.VelsaNia.Business {
 									}
 									break;
 
-								default:
-									strSelectWhere = strBefore;
-									break;
-
 
 
 							}
 						}
+						if (strSelectWhere.EndsWith(" AND ") || strSelectWhere.EndsWith(" WHERE "))
+							strSelectWhere = strBefore;
 					}
 
 					

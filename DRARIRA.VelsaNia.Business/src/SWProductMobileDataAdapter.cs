@@ -237,7 +237,6 @@ namespace DRARIRA.VelsaNia.Business
 						{
 							sWhere = sWhere + " WHERE ";
 						}
-						int iLen = sWhere.Length;
 
 						bAdd = false;
 						oValue = sfCrit[1];
@@ -372,7 +371,7 @@ namespace DRARIRA.VelsaNia.Business
 							break;
 						}
 						}
-						if(sWhere.Length == iLen)
+						if(sWhere.EndsWith(" AND ") || sWhere.EndsWith(" WHERE "))
 						{
 							sWhere = sBefore;
 						}
