@@ -321,9 +321,10 @@ namespace DRARIRA.VelsaNia.Update
                 }
             }
 
-            if(strAktLine.Trim() != "" || oActualScript.m_aLstExecuteStatements.Count > 0 || oActualScript.m_IsSelectStatement)
+            // Text left after the last GO is a script of its own, stored as GO would store it.
+            if(strAktLine.Trim() != "" || oActualScript.m_IsSelectStatement)
             {
-                if(oActualScript.m_aLstExecuteStatements.Count == 0 && !oActualScript.m_IsSelectStatement)
+                if(!oActualScript.m_IsSelectStatement)
                 {
                     oActualScript.m_aLstExecuteStatements.Add(strAktLine);
                 }
