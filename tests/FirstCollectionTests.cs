@@ -78,6 +78,39 @@ namespace AssetDeskMobile.Tests
         }
 
         /// <summary>
+        /// Back in the device type dialog ends the type search, both after a typed name that
+        /// matches no type and from the search button, and leaves the type empty.
+        /// </summary>
+        [Fact]
+        public void BackInTheDeviceTypeDialogEndsTheTypeSearch()
+        {
+            StartWithDeviceTypes();
+            frmFirstCollectionDetail oDetail = NewDetail();
+            DRARIRALookupTextBox txtObjectType = ProgramFolder.Field<DRARIRALookupTextBox>(oDetail, "txtObjectType");
+            Dialogs.Answer = DialogResult.Cancel;
+            // Were Back ignored, the dialog would open for ever: from the fifth one on, the test
+            // sets a type itself, so that the search ends and the count below fails.
+            Timer oGuard = new Timer();
+            oGuard.Interval = 100;
+            oGuard.Tick += delegate(object sender, EventArgs e) { if (Dialogs.Texts.Count > 4) txtObjectType.Value_ID = 1; };
+            oGuard.Start();
+
+            txtObjectType.DoClear();
+            txtObjectType.Text = "Scanner";
+            ProgramFolder.Call(oDetail, "txtObjectType_KeyUp", txtObjectType, new KeyEventArgs(Keys.Return));
+            // The dialog after the search, then its one retry.
+            Assert.Equal(2, Dialogs.Texts.Count);
+            Assert.Equal(0, (int)txtObjectType.Value_ID);
+
+            ProgramFolder.Call(oDetail, "txtObjectType_Search", txtObjectType, EventArgs.Empty);
+            Assert.Equal(4, Dialogs.Texts.Count);
+            Assert.Equal(0, (int)txtObjectType.Value_ID);
+            oGuard.Dispose();
+            Dialogs.Texts.Clear();
+            oDetail.Dispose();
+        }
+
+        /// <summary>
         /// A new database with the device types PC (group 1) and Switch (group 3), the PC type
         /// known to Settings as frmMain reads it.
         /// </summary>

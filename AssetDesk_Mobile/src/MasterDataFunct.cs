@@ -1703,9 +1703,9 @@ namespace AssetDesk_Mobile
                     txtSearchBox.Focus();
                 }
 
-                // This loop repeats until the search box holds a non-zero ID. The user is shown
-                // the selection dialog again after every cancel or empty pick, so the method
-                // returns only once a device type has been chosen.
+                // This loop repeats until the search box holds a non-zero ID. The dialog closes
+                // with OK only once a type is picked, so a cancel ends the loop and the method
+                // returns with the box still at ID 0.
                 while ((int)txtSearchBox.Value_ID == 0)
                 {
                     frmMASTERDATA_SELECTDeviceType m_DeviceTypeRetryDlg = new frmMASTERDATA_SELECTDeviceType(txtSearchBox.Text);
@@ -1716,6 +1716,8 @@ namespace AssetDesk_Mobile
                         txtSearchBox.Value_ID = m_dr.DeviceTypeMobileID;
                         iDeviceGroupMobileID = m_dr.DeviceGroupMobileID;
                     }
+                    else
+                        break;
                 }
             }
             catch (Exception f_Exc)

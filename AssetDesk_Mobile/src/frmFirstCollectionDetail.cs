@@ -835,8 +835,8 @@ namespace AssetDesk_Mobile
                         this.txtObjectType.Focus();
                     }
                 }
-                // As long as no type ID is set, the picker is shown again. The form only continues
-                // once a type has been chosen.
+                // As long as no type ID is set, the picker is shown again. A cancel ends the loop
+                // with no type chosen.
                 while ((int)this.txtObjectType.Value_ID == 0)
                 {
                     if (fSD.ShowDialog() == DialogResult.OK)
@@ -855,6 +855,8 @@ namespace AssetDesk_Mobile
                             this.txtObjectType.Focus();
                         }
                     }
+                    else
+                        break;
                 }
                 // The flag stops txtObjectType_LostFocus from starting a second search while the
                 // picker dialog takes focus.

@@ -1069,8 +1069,8 @@ namespace AssetDesk_Mobile
                     }
                 }
 
-                // The selection dialog reopens until a type with a nonzero ID is chosen, so the
-                // user cannot leave without a type.
+                // The selection dialog reopens until a type with a nonzero ID is chosen; a cancel
+                // leaves the loop with the type still empty.
                 while ((int)txtObjectType.Value_ID == 0)
                 {
 
@@ -1089,6 +1089,8 @@ namespace AssetDesk_Mobile
                             txtObjectType.Focus();
                         }
                     }
+                    else
+                        break;
                 }
                 bIsOnSearchDeviceType = false;
             }
