@@ -72,6 +72,16 @@ namespace AssetDeskMobile.Tests
                 Assert.True(oInsert.ExecuteInsertCommand());
                 Assert.Equal("O'Neil House", ADDataBase._GetFieldValueForFieldNameAndValue("BuildingName", "Building", "BuildingID", "201", true));
                 Assert.Equal(201, Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("BuildingID", "Building", "BuildingName", "O'Neil House", false)));
+
+                // A row deleted from the dataset deletes that row alone.
+                Assert.True(ADDataBase._CmdExecuteNonQuery("INSERT INTO DomainsMobile (DomainName) VALUES ('CORP')"));
+                Assert.True(ADDataBase._CmdExecuteNonQuery("INSERT INTO DomainsMobile (DomainName) VALUES ('LAB')"));
+                DomainsMobileDataAdapter oDomains = new DomainsMobileDataAdapter();
+                DomainsMobileDataset dsDomains = new DomainsMobileDataset();
+                Assert.Equal(2, oDomains.Search(dsDomains, null));
+                dsDomains.DomainsMobile.Rows[0].Delete();
+                Assert.True(oDomains.Store(dsDomains));
+                Assert.Equal("LAB", ProgramFolder.Scalar("SELECT group_concat(DomainName) FROM DomainsMobile"));
             }
             finally
             {

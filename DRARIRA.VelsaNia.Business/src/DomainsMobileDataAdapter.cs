@@ -67,9 +67,11 @@ namespace DRARIRA.VelsaNia.Business
             // DeleteCommand
             _sqlSelectCommand = ADDataBase.DBConnection.CreateCommand();
 
-            _sqlSelectCommand.CommandText = "DELETE FROM DomainsMobile";
+            _sqlSelectCommand.CommandText = "DELETE FROM DomainsMobile WHERE (DomainsMobileID = @DomainsMobileID)";
 
             this._adapter.DeleteCommand = _sqlSelectCommand;
+            SqlCeParameter param1d = new SqlCeParameter("@DomainsMobileID", SqlDbType.Int);
+            param1d.SourceColumn = "DomainsMobileID"; param1d.Value = null; this._adapter.DeleteCommand.Parameters.Add(param1d);
             this._adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(_adapter_RowUpdated);
         }
 
