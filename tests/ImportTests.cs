@@ -65,7 +65,13 @@ namespace AssetDeskMobile.Tests
                 + "</DEVICE>"
                 + "</DEVICES></XML>");
 
-            NewImport().XMLImport(new string[] { strFile }, true);
+            // A second file lists device 801 again.
+            string strFile2 = ProgramFolder.File("InvDBImport2.xml");
+            File.WriteAllText(strFile2, HEAD + "<XML Version=\"2.0\"><DEVICES>"
+                + "<DEVICE DeviceID=\"801\" EmployeeID=\"501\" DeviceType=\"PC\" HostName=\"PC-0001\" InventoryNo=\"INV-0001\" PurchasePrice=\"899\" PurchaseDate=\"2021-03-01\" />"
+                + "</DEVICES></XML>");
+
+            NewImport().XMLImport(new string[] { strFile, strFile2 }, true);
 
             Assert.Equal("Meier, Anna", ProgramFolder.Scalar("SELECT EmployeeName FROM Employee WHERE EmployeeID = 501"));
             Assert.Equal("PC-0001|501|INV-0001|899|2021-03-01", ProgramFolder.Scalar("SELECT d.Hostname || '|' || d.EmployeeID || '|' || c.InventoryNo || '|' || c.PurchasePrice || '|' || substr(c.PurchaseDate, 1, 10)"
@@ -78,6 +84,8 @@ namespace AssetDeskMobile.Tests
                 + " JOIN SWProductCatalogMobile p ON p.SWProductCatalogMobileID = s.SWProductCatalogMobileID WHERE d.DeviceID = 802"));
             Assert.Equal("3", ProgramFolder.Scalar("SELECT COUNT(*) FROM SWProductMobile"));
             Assert.Equal("CHF", ProgramFolder.Scalar("SELECT CurrencyCode FROM DBVersionMobile"));
+            // Each device row, the repeated one too, has its own commercial row.
+            Assert.Equal("3", ProgramFolder.Scalar("SELECT COUNT(*) FROM DeviceDataMobile d WHERE (SELECT COUNT(*) FROM CommercialDevDataMobile c WHERE c.DeviceDataMobileID = d.DeviceDataMobileID) = 1"));
             Assert.False(File.Exists(strFile));
         }
 

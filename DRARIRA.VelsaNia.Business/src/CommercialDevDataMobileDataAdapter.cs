@@ -565,7 +565,7 @@ namespace DRARIRA.VelsaNia.Business
 					bSuccess = true;
 					if (bReadPrimaryID == true)
 					{
-						f_iBuildingMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("BuildingMobileID", "BuildingMobile", "BuildingID", f_iBuildingID.ToString(), true));
+						f_iBuildingMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("MAX(BuildingMobileID)", "BuildingMobile", "BuildingID", f_iBuildingID.ToString(), true));
 					}
 				}
 				else

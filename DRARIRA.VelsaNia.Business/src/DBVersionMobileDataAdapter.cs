@@ -339,7 +339,7 @@ namespace DRARIRA.VelsaNia.Business
 
                     if (bReadPrimaryID)
                     {
-                        this.f_iRoomMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("RoomMobileID", "RoomMobile", "RoomID", this.f_iRoomID.ToString(), true));
+                        this.f_iRoomMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("MAX(RoomMobileID)", "RoomMobile", "RoomID", this.f_iRoomID.ToString(), true));
                     }
                 }
             }
@@ -402,7 +402,7 @@ namespace DRARIRA.VelsaNia.Business
 
                     if (bReadPrimaryID)
                     {
-                        this.f_iLocationMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("LocationMobileID", "LocationMobile", "LocationID", this.f_iLocationID.ToString(), true));
+                        this.f_iLocationMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("MAX(LocationMobileID)", "LocationMobile", "LocationID", this.f_iLocationID.ToString(), true));
                     }
                 }
             }

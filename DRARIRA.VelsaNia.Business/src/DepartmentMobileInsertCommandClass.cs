@@ -61,7 +61,7 @@ namespace DRARIRA.VelsaNia.Business
 					if (bReadPrimaryID)
 					{
 						this.f_iDepartmentMobileID = 
-							Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("DepartmentMobileID",
+							Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("MAX(DepartmentMobileID)",
 							"DepartmentMobile", "DepartmentID",
 							this.f_iDepartmentID.ToString(), true));
 					}

@@ -369,11 +369,10 @@ namespace DRARIRA.VelsaNia.Business
 
                         if (bReadPrimaryID)
                         {
-                            // The row is found again by DeviceID, not by an identity value, so the
-                            // key read back depends on which DeviceDataMobile row matches this
-                            // DeviceID. Example: with DeviceID 42, the lookup returns the
-                            // DeviceDataMobileID of a row whose DeviceID is 42.
-                            this.f_iDeviceDataMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("DeviceDataMobileID", "DeviceDataMobile", "DeviceID", this.f_iDeviceID.ToString(), true));
+                            // The row is found again by DeviceID. The newest key of that DeviceID
+                            // is the row just inserted, even when an earlier row has the same
+                            // DeviceID.
+                            this.f_iDeviceDataMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("MAX(DeviceDataMobileID)", "DeviceDataMobile", "DeviceID", this.f_iDeviceID.ToString(), true));
                         }
                     }
                 }

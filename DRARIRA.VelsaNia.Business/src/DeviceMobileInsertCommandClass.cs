@@ -195,13 +195,13 @@ namespace DRARIRA.VelsaNia.Business
                 if (ADDataBase._CmdExecuteNonQuery(strSQL))
                 {
                     bResult = true;
-                    // The ID is looked up by DeviceID rather than taken from the insert, so its
-                    // result depends on how DeviceMobile rows relate to DeviceID.
+                    // The ID is looked up by DeviceID rather than taken from the insert. The
+                    // newest ID of that DeviceID is the row just inserted.
                     if (bReadPrimaryID)
                     {
                         // Convert.ToInt32 throws if the lookup gives something that is not a
                         // number. The catch below then logs it, while bResult is already true.
-                        f_iDeviceMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue ("DeviceMobileID", "DeviceMobile", "DeviceID", f_iDeviceID.ToString (), true));
+                        f_iDeviceMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue ("MAX(DeviceMobileID)", "DeviceMobile", "DeviceID", f_iDeviceID.ToString (), true));
                     }
                 }
             }

@@ -63,7 +63,7 @@ namespace DRARIRA.VelsaNia.Business
 					if (bReadPrimaryID)
 					{
 						this.f_iDeviceTypeMobileID = 
-							Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("DeviceTypeMobileID",
+							Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("MAX(DeviceTypeMobileID)",
 							"DeviceTypeMobile", "DeviceTypeID",
 							(string)this.f_iDeviceTypeID.ToString(), true));
 					}

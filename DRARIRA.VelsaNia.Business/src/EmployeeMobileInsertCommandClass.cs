@@ -166,7 +166,7 @@ namespace DRARIRA.VelsaNia.Business
                     bSuccessfull = true;
                     if (bReadPrimaryID)
                     {
-                        f_iEmployeeMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("EmployeeMobileID", "EmployeeMobile", "EmployeeID", f_iEmployeeID.ToString(), true));
+                        f_iEmployeeMobileID = Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("MAX(EmployeeMobileID)", "EmployeeMobile", "EmployeeID", f_iEmployeeID.ToString(), true));
                     }
                 }
             }

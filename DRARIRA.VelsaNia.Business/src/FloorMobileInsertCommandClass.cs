@@ -77,7 +77,7 @@ namespace DRARIRA.VelsaNia.Business
 					if (bReadPrimaryID)
 					{
 						this.f_iFloorMobileID = 
-							Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("FloorMobileID",
+							Convert.ToInt32(ADDataBase._GetFieldValueForFieldNameAndValue("MAX(FloorMobileID)",
 							"FloorMobile", "FloorID",
 							(string)this.f_iFloorID.ToString(), true));
 					}
